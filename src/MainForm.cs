@@ -15,3 +15,90 @@ namespace bridelio
     /// </summary>
     public delegate void ChangedEventHandler(object sender, EventArgs e);
 }
+
+namespace bridelio
+{
+    using System.Drawing;
+    using bridelio.Views;
+
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new MainForm());
+        }
+    }
+
+    /// <summary>
+    /// Главное окно: вкладки мониторинга и настроек, режим доступа, часы программы.
+    /// </summary>
+    public class MainForm : Form
+    {
+        private readonly ACLView mAclView = new ACLView();
+        private readonly SettingsView mSettingsView = new SettingsView();
+        private readonly ToolStripComboBox mCtlMode = new ToolStripComboBox();
+        private readonly ToolStripTextBox mCtlPass = new ToolStripTextBox();
+        private readonly ToolStripLabel mCtlClock = new ToolStripLabel();
+        private readonly Timer mClockTimer = new Timer();
+
+        public MainForm()
+        {
+            Text = "АСУНО";
+            Icon = Resources.street_lights;
+            Size = new System.Drawing.Size(800, 500);
+
+            TabControl tabs = new TabControl();
+            tabs.Dock = DockStyle.Fill;
+            AddTab(tabs, "Мониторинг", mAclView);
+            AddTab(tabs, "Настройки", mSettingsView);
+
+            mCtlMode.DropDownStyle = ComboBoxStyle.DropDownList;
+            mCtlMode.Items.AddRange(new object[] { "Просмотр", "Управление", "Настройка", "Завод" });
+            mCtlMode.SelectedIndex = (int)AppModel.Instance.AdminMode;
+            mCtlPass.TextBox.UseSystemPasswordChar = true;
+            mCtlPass.ToolTipText = "Пароль";
+            ToolStripButton login = new ToolStripButton("Сменить режим", null, (s, e) => ChangeMode());
+            ToolStripButton poll = new ToolStripButton("Опросить", null, (s, e) => mAclView.RefreshSelectedNode());
+            mCtlClock.Alignment = ToolStripItemAlignment.Right;
+            mCtlClock.IsLink = true;
+            mCtlClock.Click += (s, e) => new SetTimeForm().ShowDialog(this);
+
+            ToolStrip tools = new ToolStrip(new ToolStripItem[] { mCtlMode, mCtlPass, login, new ToolStripSeparator(), poll, mCtlClock });
+            tools.Dock = DockStyle.Top;
+            Controls.Add(tabs);
+            Controls.Add(tools);
+
+            mClockTimer.Interval = 1000;
+            mClockTimer.Tick += (s, e) => ShowClock();
+            mClockTimer.Start();
+            ShowClock();
+
+            Shown += (s, e) => mAclView.RefreshNodes();
+        }
+
+        private static void AddTab(TabControl tabs, string text, Control view)
+        {
+            TabPage page = new TabPage(text);
+            view.Dock = DockStyle.Fill;
+            page.Controls.Add(view);
+            tabs.TabPages.Add(page);
+        }
+
+        private void ShowClock()
+        {
+            mCtlClock.Text = AppModel.Time.ToString("dd.MM.yyyy HH:mm:ss");
+        }
+
+        private void ChangeMode()
+        {
+            if (!AppModel.Instance.SetAdminMode((AppModel.AdminModes)mCtlMode.SelectedIndex, mCtlPass.Text))
+            {
+                MessageBox.Show("Неверный пароль", "Режим не изменён", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                mCtlMode.SelectedIndex = (int)AppModel.Instance.AdminMode;
+            }
+            mCtlPass.Text = "";
+        }
+    }
+}

@@ -49,7 +49,7 @@ namespace bridelio.Views
       if (group.ConDevice != diagState.CFrame.DevCon) return true;
       if (group.ConReserve != diagState.CFrame.ResCon) return true;
 
-      var tValue = new[]
+      var tValue = new int[]
       {
         diagState.CFrame.OutAllow,
         diagState.CFrame.InConformityA,
