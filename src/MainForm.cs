@@ -38,9 +38,9 @@ namespace bridelio
     {
         private readonly ACLView mAclView = new ACLView();
         private readonly SettingsView mSettingsView = new SettingsView();
-        private readonly ToolStripComboBox mCtlMode = new ToolStripComboBox();
-        private readonly ToolStripTextBox mCtlPass = new ToolStripTextBox();
-        private readonly ToolStripLabel mCtlClock = new ToolStripLabel();
+        private readonly ComboBox mCtlMode = new ComboBox();
+        private readonly TextBox mCtlPass = new TextBox();
+        private readonly Label mCtlClock = new Label();
         private readonly Timer mClockTimer = new Timer();
 
         public MainForm()
@@ -57,16 +57,18 @@ namespace bridelio
             mCtlMode.DropDownStyle = ComboBoxStyle.DropDownList;
             mCtlMode.Items.AddRange(new object[] { "Просмотр", "Управление", "Настройка", "Завод" });
             mCtlMode.SelectedIndex = (int)AppModel.Instance.AdminMode;
-            mCtlPass.TextBox.UseSystemPasswordChar = true;
-            mCtlPass.ToolTipText = "Пароль";
-            ToolStripButton login = new ToolStripButton("Сменить режим", null, (s, e) => ChangeMode());
-            ToolStripButton poll = new ToolStripButton("Опросить", null, (s, e) => mAclView.RefreshSelectedNode());
-            mCtlClock.Alignment = ToolStripItemAlignment.Right;
-            mCtlClock.IsLink = true;
+            mCtlPass.UseSystemPasswordChar = true;
+            Button login = new Button() { Text = "Сменить режим", AutoSize = true };
+            login.Click += (s, e) => ChangeMode();
+            Button poll = new Button() { Text = "Опросить", AutoSize = true };
+            poll.Click += (s, e) => mAclView.RefreshSelectedNode();
+            mCtlClock.AutoSize = true;
+            mCtlClock.ForeColor = Color.Blue;
+            mCtlClock.Margin = new Padding(20, 8, 3, 3);
             mCtlClock.Click += (s, e) => new SetTimeForm().ShowDialog(this);
 
-            ToolStrip tools = new ToolStrip(new ToolStripItem[] { mCtlMode, mCtlPass, login, new ToolStripSeparator(), poll, mCtlClock });
-            tools.Dock = DockStyle.Top;
+            FlowLayoutPanel tools = new FlowLayoutPanel() { Dock = DockStyle.Top, AutoSize = true };
+            tools.Controls.AddRange(new Control[] { mCtlMode, mCtlPass, login, poll, mCtlClock });
             Controls.Add(tabs);
             Controls.Add(tools);
 
