@@ -52,7 +52,11 @@ namespace bridelio
 
         public string Version
         {
-            get { return "v" + Assembly.GetExecutingAssembly().GetName().Version.ToString(2); }
+            get
+            {
+                Version v = Assembly.GetExecutingAssembly().GetName().Version;
+                return string.Format("v{0}.{1:00}", v.Major, v.Minor);
+            }
         }
 
         private AppModel()

@@ -97,7 +97,7 @@ namespace bridelio
         {
             if (!AppModel.Instance.SetAdminMode((AppModel.AdminModes)mCtlMode.SelectedIndex, mCtlPass.Text))
             {
-                MessageBox.Show("Неверный пароль", "Режим не изменён", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Неверный пароль, режим не изменён", "Режим", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 mCtlMode.SelectedIndex = (int)AppModel.Instance.AdminMode;
             }
             mCtlPass.Text = "";

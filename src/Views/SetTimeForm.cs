@@ -19,7 +19,7 @@ namespace bridelio.Views
         {
             if (mCtlApply == sender)
             {
-                AppModel.Time = DateTime.Parse(mCtlDateTime.Text);
+                AppModel.Time = DateTime.ParseExact(mCtlDateTime.Text, "dd/MM/yyyy HH:mm", null);
             }
             else if (mCtlReset == sender)
             {
