@@ -321,7 +321,7 @@ namespace bridelio.Views
             {
                 GroupTreeNode node = mCtlGroupTree.SelectedNode as GroupTreeNode;
                 var dlg = new OpenFileDialog();
-                dlg.InitialDirectory = Application.StartupPath + "\\shedule";
+                dlg.InitialDirectory = Path.Combine(Application.StartupPath, "shedule");
                 dlg.Filter = "shd files (*.shd)|*.shd|All files (*.*)|*.*";
                 dlg.FileName = node.SheduleName;
                 dlg.RestoreDirectory = true;
