@@ -38,6 +38,7 @@ namespace bridelio
     {
         private readonly ACLView mAclView = new ACLView();
         private readonly SettingsView mSettingsView = new SettingsView();
+        private readonly SheduleView mSheduleView = new SheduleView();
         private readonly ComboBox mCtlMode = new ComboBox();
         private readonly TextBox mCtlPass = new TextBox();
         private readonly Label mCtlClock = new Label();
@@ -53,6 +54,7 @@ namespace bridelio
             tabs.Dock = DockStyle.Fill;
             AddTab(tabs, "Мониторинг", mAclView);
             AddTab(tabs, "Настройки", mSettingsView);
+            AddTab(tabs, "Расписание", mSheduleView);
 
             mCtlMode.DropDownStyle = ComboBoxStyle.DropDownList;
             mCtlMode.Items.AddRange(new object[] { "Просмотр", "Управление", "Настройка", "Завод" });

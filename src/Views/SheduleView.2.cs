@@ -66,17 +66,17 @@ namespace bridelio.Views
 			mShedule.SensorW.OutOnState = ToBinary( mCtlSensorOnWA, mCtlSensorOnWB, mCtlSensorOnWC, mCtlSensorOnWF );
 			mShedule.SensorH.OutOnState = ToBinary( mCtlSensorOnHA, mCtlSensorOnHB, mCtlSensorOnHC, mCtlSensorOnHF );
 			mShedule.SensorF.OutOnState = ToBinary( mCtlSensorOnFA, mCtlSensorOnFB, mCtlSensorOnFC, mCtlSensorOnFF );
-			mShedule.SensorS.OutOnState = ToBinary( mCtlSensorOnFA, mCtlSensorOnFB, mCtlSensorOnFC, mCtlSensorOnFF );
+			mShedule.SensorS.OutOnState = ToBinary( mCtlSensorOnSA, mCtlSensorOnSB, mCtlSensorOnSC, mCtlSensorOnSF );
 			// пешеходное нажатие кнопки
 			mShedule.SensorW.OutOffState = ToBinary( mCtlSensorOffWA, mCtlSensorOffWB, mCtlSensorOffWC, mCtlSensorOffWF );
 			mShedule.SensorH.OutOffState = ToBinary( mCtlSensorOffHA, mCtlSensorOffHB, mCtlSensorOffHC, mCtlSensorOffHF );
 			mShedule.SensorF.OutOffState = ToBinary( mCtlSensorOffFA, mCtlSensorOffFB, mCtlSensorOffFC, mCtlSensorOffFF );
-			mShedule.SensorS.OutOffState = ToBinary( mCtlSensorOffFA, mCtlSensorOffFB, mCtlSensorOffFC, mCtlSensorOffFF );
+			mShedule.SensorS.OutOffState = ToBinary( mCtlSensorOffSA, mCtlSensorOffSB, mCtlSensorOffSC, mCtlSensorOffSF );
 			// возврат в исходное состояние
 			mShedule.SensorW.OutInitState = ToBinary( mCtlOutInitWA, mCtlOutInitWB, mCtlOutInitWC, mCtlOutInitWF );
 			mShedule.SensorH.OutInitState = ToBinary( mCtlOutInitHA, mCtlOutInitHB, mCtlOutInitHC, mCtlOutInitHF );
 			mShedule.SensorF.OutInitState = ToBinary( mCtlOutInitFA, mCtlOutInitFB, mCtlOutInitFC, mCtlOutInitFF );
-			mShedule.SensorS.OutInitState = ToBinary( mCtlOutInitFA, mCtlOutInitFB, mCtlOutInitFC, mCtlOutInitFF );
+			mShedule.SensorS.OutInitState = ToBinary( mCtlOutInitSA, mCtlOutInitSB, mCtlOutInitSC, mCtlOutInitSF );
 			// набираем исключения
 			List<ShdExclusion> vExclusions = new List<ShdExclusion>();
 			// набираем исключения со всех дней

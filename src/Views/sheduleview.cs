@@ -515,16 +515,17 @@ namespace bridelio.Views
 			{
 				foreach (ShdExclusion shdExclusion in this.mShedule.Exclusion)
 				{
-					// A positive dist means the offset lies inside the shown year. Otherwise the
+					// Offsets count from 1 for 1 January, so a dist of zero or more means the offset
+					// lies inside the shown year. Otherwise the
 					// exclusion belongs to the next January, and daysInYear is subtracted from its
 					// offset.
 					int dist = daysInYear - shdExclusion.Offset;
 					
-					if (dist > 0)
+					if (dist >= 0)
 					{
-						// The month is found by adding the offset to 1 January of the shown year,
+						// The month is found by adding the offset less one to 1 January of the shown year,
 						// and its index picks the matching month calendar.
-						int month = new DateTime(this.mShedule.Year + 2000, 1, 1).AddDays(shdExclusion.Offset).Month - 1;
+						int month = new DateTime(this.mShedule.Year + 2000, 1, 1).AddDays(shdExclusion.Offset - 1).Month - 1;
 						SheduleCalendar calendar = unchecked((SheduleCalendar)Year[month]);
 						calendar.SetExclusion(shdExclusion);			
 					}
@@ -761,7 +762,7 @@ namespace bridelio.Views
 		/// example, A and C checked gives 0b0101 = 5. Null entries still use up their bit position,
 		/// and only the low eight bits are returned.
 		/// </summary>
-		private byte ToBinary(CheckBox[] chs)
+		private byte ToBinary(params CheckBox[] chs)
 		{
 			int binary = 0;
 			int bit = 0;
