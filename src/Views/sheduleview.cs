@@ -516,15 +516,14 @@ namespace bridelio.Views
 				foreach (ShdExclusion shdExclusion in this.mShedule.Exclusion)
 				{
 					// Offsets count from 1 for 1 January, so a dist of zero or more means the offset
-					// lies inside the shown year. Otherwise the
-					// exclusion belongs to the next January, and daysInYear is subtracted from its
-					// offset.
+					// lies inside the shown year. Otherwise the exclusion belongs to the next
+					// January, and daysInYear is subtracted from its offset.
 					int dist = daysInYear - shdExclusion.Offset;
 					
 					if (dist >= 0)
 					{
-						// The month is found by adding the offset less one to 1 January of the shown year,
-						// and its index picks the matching month calendar.
+						// The month is found by adding the offset less one to 1 January of the shown
+						// year, and its index picks the matching month calendar.
 						int month = new DateTime(this.mShedule.Year + 2000, 1, 1).AddDays(shdExclusion.Offset - 1).Month - 1;
 						SheduleCalendar calendar = unchecked((SheduleCalendar)Year[month]);
 						calendar.SetExclusion(shdExclusion);			
