@@ -83,7 +83,7 @@ namespace bridelio.Views.TreeNodes
             set
             {
                 if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float res))
-                    mFwVers = (ushort)(Math.Round(res, 2) * 100);
+                    mFwVers = (ushort)Math.Round(res * 100);
                 else mFwVers = 0;
             }
         }
