@@ -488,6 +488,7 @@ namespace bridelio.Views
                                     }
                                 }
                     	    }
+                            node.DoNetWork();   //команда фаз (0x11) уходит сразу
                         }
                     }
                     else if (e.X > width * 0.9f)

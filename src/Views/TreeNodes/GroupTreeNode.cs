@@ -167,7 +167,7 @@ namespace bridelio.Views.TreeNodes
                 res.Tmin = TUSup.Tmin;
                 res.Tmax = TUSup.Tmax;
                 res.Umin = TUSup.Umin;
-                res.Umax = TUSup.Umin;
+                res.Umax = TUSup.Umax;
                 res.DevCon = ConDevice;
                 res.ResCon = ConReserve;
                 res.RemCtlTo = AutoModeTo;

@@ -154,9 +154,10 @@ namespace bridelio.Views.TreeNodes
                 return;
             mDiagnostic = value;
             if (Parent is XTreeNode) ((XTreeNode)Parent).OnChildChangeDiagnostic(this);
-            // Any positive diagnostic count turns the column red. The repaint happens through
-            // SetBackState.
+            // Any positive diagnostic count turns the column red. The count is repainted even
+            // when the colour stays.
             SetBackState(Column.Diag, mDiagnostic > 0 ? 2 : 0);
+            InvalidateColumn(Column.Diag);
         }
         public int Diagnostic { get { return mDiagnostic; } }
         public virtual string DiagnosticText { get { return mDiagnostic.ToString(); } }
