@@ -446,9 +446,11 @@ namespace bridelio.Views.TreeNodes
                         IPAddress ip = new IPAddress(BitConverter.GetBytes(ConSoft.Ip));
                         IPEndPoint ep = new IPEndPoint(ip, (int)ConSoft.Port);
                         mSocket = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                        mSocket.BeginConnect(ep, ConnectCallback, this);
+                        // The state is set before BeginConnect, because ConnectCallback can run
+                        // before BeginConnect returns.
                         mNetState = NetState.connect;
                         SetStateIcon(0);
+                        mSocket.BeginConnect(ep, ConnectCallback, this);
                     }
                     break;
                 case NetState.connect:
@@ -470,11 +472,11 @@ namespace bridelio.Views.TreeNodes
                         // It is -1 for a full control frame.
                         mDiagState.MustPhaseState = frame.Fid == 0x11 ? PhaseState : -1;
                         mFrameReq = frame;
-                        // The state is set before Send, because SendCallback can run and advance
-                        // the state machine before Send returns.
+                        // The state and its icon are set before Send, because SendCallback can run
+                        // and advance the state machine before Send returns.
                         mNetState = NetState.sendReq;
-                        Send(XFrameParser.BuildFrame(mFrameReq));
                         SetStateIcon(1);
+                        Send(XFrameParser.BuildFrame(mFrameReq));
                     }
                     break;
                 case NetState.sendReq:
@@ -501,8 +503,9 @@ namespace bridelio.Views.TreeNodes
         {
             bool NextWork = false;
             // Only the first parsed frame is handled. Any other frames from the same read are
-            // thrown away by the Clear call below.
+            // thrown away here, before a follow-up is sent, so that its reply is not cleared.
             Frame frame = mFrameRes[0];
+            mFrameRes.Clear();
             if (frame.Fid == 0x10)
             {
                 ControlFrame contr = new ControlFrame();
@@ -597,7 +600,6 @@ namespace bridelio.Views.TreeNodes
                 }
             }
 
-            mFrameRes.Clear();
             return NextWork;
         }
 
