@@ -55,6 +55,7 @@ public class NetworkTests
         Stand(out int port);
         var mcl = Node(port);
         mcl.Group.TUSup = new TUSupCfg { Tmin = float.NaN, Tmax = float.NaN, Umin = 20, Umax = 24 };
+        mcl.Text = "ШУНО " + new string('ш', 35);
         Poll(mcl);
         foreach (XTreeNode node in new XTreeNode[] { mcl, mcl.Group })
         {
@@ -64,8 +65,10 @@ public class NetworkTests
             Assert.Equal(0, node.GuardState);
             Assert.Equal("OK", node.DiagnosticText);
         }
-        // The controller reports back the limits the program sent it.
+        // The controller reports back the limits the program sent it, and the name cut to the
+        // frame's 30 characters.
         Assert.Equal(24, mcl.DiagState.CFrame.Umax, 0);
+        Assert.Equal(mcl.Text.Substring(0, 30), mcl.DiagState.CFrame.MclText);
     }
 
     [Fact]
