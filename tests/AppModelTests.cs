@@ -41,8 +41,7 @@ public class AppModelTests
     {
         string saved = AppModel.SettingsFile;
         AppModel.SettingsFile = Path.GetTempFileName();
-        AppModel model = AppModel.Instance;
-        int refresh = model.RefreshTo;
+        var model = (AppModel)Activator.CreateInstance(typeof(AppModel), true);
         try
         {
             model.RefreshTo = 7;
@@ -64,7 +63,6 @@ public class AppModelTests
         {
             File.Delete(AppModel.SettingsFile);
             AppModel.SettingsFile = saved;
-            model.RefreshTo = refresh;
         }
     }
 
