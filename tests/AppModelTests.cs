@@ -71,7 +71,14 @@ public class AppModelTests
     {
         try
         {
-            AppModel.Time = DateTime.Now.AddHours(5);
+            // The time is typed into SetTimeForm as the operator does, in the form it shows.
+            DateTime typed = DateTime.Now.AddHours(5);
+            SetTimeForm form = new SetTimeForm();
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            ((MaskedTextBox)typeof(SetTimeForm).GetField("mCtlDateTime", flags).GetValue(form)).Text = typed.ToString("dd/MM/yyyy HH:mm");
+            typeof(SetTimeForm).GetMethod("mCtlApply_Click", flags).Invoke(form,
+                new object[] { typeof(SetTimeForm).GetField("mCtlApply", flags).GetValue(form), EventArgs.Empty });
+            Assert.InRange((AppModel.Time - typed).TotalMinutes, -1, 1);
             ControlFrame frame = new GroupTreeNode().ControlFrame;
             frame.Embodiment = "MC/0000/000/000";
             frame.MclText = "";
