@@ -74,10 +74,8 @@ public class AppModelTests
             // The time is typed into SetTimeForm as the operator does, in the form it shows.
             DateTime typed = DateTime.Now.AddHours(5);
             SetTimeForm form = new SetTimeForm();
-            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-            ((MaskedTextBox)typeof(SetTimeForm).GetField("mCtlDateTime", flags).GetValue(form)).Text = typed.ToString("dd/MM/yyyy HH:mm");
-            typeof(SetTimeForm).GetMethod("mCtlApply_Click", flags).Invoke(form,
-                new object[] { typeof(SetTimeForm).GetField("mCtlApply", flags).GetValue(form), EventArgs.Empty });
+            Ui.Get<MaskedTextBox>(form, "mCtlDateTime").Text = typed.ToString("dd/MM/yyyy HH:mm");
+            Ui.Call(form, "mCtlApply_Click", Ui.Get<Button>(form, "mCtlApply"), EventArgs.Empty);
             Assert.InRange((AppModel.Time - typed).TotalMinutes, -1, 1);
             ControlFrame frame = new GroupTreeNode().ControlFrame;
             frame.Embodiment = "MC/0000/000/000";
