@@ -17,37 +17,64 @@ public class SheduleViewTests
         Answer(() => Call(Get<Label>(view, button), "OnClick", EventArgs.Empty), Ok);
     }
 
+    // Clicks a day on a calendar with the given mark label selected.
+    static void Mark(SheduleView view, string label, string calendar, DateTime date)
+    {
+        Call(Get<Label>(view, label), "OnClick", EventArgs.Empty);
+        SheduleCalendar panel = Get<SheduleCalendar>(view, calendar);
+        Rectangle day = (Rectangle)Call(panel, "DateRect", date);
+        Call(panel, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, day.X + 2, day.Y + 2, 0));
+    }
+
+    static string Counters(SheduleView view)
+    {
+        string res = "";
+        foreach (string type in new[] { "W", "H", "F", "S" })
+            res += Get<Label>(view, "mCtl" + type + "DayMarkYear").Text + "/" + Get<Label>(view, "mCtl" + type + "DayMarkJanuary").Text + " ";
+        return res;
+    }
+
     [Fact]
     public void SavedSheduleLoadsBackWithItsMarksAndSaturdayRow()
     {
         string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".shd");
         SheduleView view = new SheduleView();
         Label year = Get<Label>(view, "mCtlYear");
-        while (year.Text != "2027")
-            Call(Get<Label>(view, int.Parse(year.Text) < 2027 ? "mCtlYearP" : "mCtlYearM"), "OnClick", EventArgs.Empty);
+        while (year.Text != "2028")
+            Call(Get<Label>(view, int.Parse(year.Text) < 2028 ? "mCtlYearP" : "mCtlYearM"), "OnClick", EventArgs.Empty);
         Get<CheckBox>(view, "mCtlSensorOnSA").Checked = true;
         Get<TextBox>(view, "mCtlSunUpSOff").Text = "-30";
 
-        // Saturday mark on Friday 31 December 2027, the last day of the year. The saturday sensor
-        // box and this mark are what saving (S row read from F boxes) and loading used to lose.
-        Call(Get<Label>(view, "mCtlSDayMark"), "OnClick", EventArgs.Empty);
-        SheduleCalendar december = Get<SheduleCalendar>(view, "sheduleCalendar12");
-        Rectangle day = (Rectangle)Call(december, "DateRect", new DateTime(2027, 12, 31));
-        Call(december, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, day.X + 2, day.Y + 2, 0));
-        Assert.Equal("1", Get<Label>(view, "mCtlSDayMarkYear").Text);
+        // Leap year 2028: 60 marks on 1 January..29 February, then 30 December (day 365), the
+        // last day of the year (366) and 2 January 2029 (368): 63 marks, a 168-byte file.
+        for (DateTime d = new DateTime(2028, 1, 1); d.Month < 3; d = d.AddDays(1))
+            Mark(view, "mCtlFDayMark", "sheduleCalendar" + d.Month, d);
+        Mark(view, "mCtlFDayMark", "sheduleCalendar12", new DateTime(2028, 12, 30));
+        Mark(view, "mCtlSDayMark", "sheduleCalendar12", new DateTime(2028, 12, 31));
+        Mark(view, "mCtlFDayMark", "mCalendarJanuary", new DateTime(2029, 1, 2));
+        string counters = Counters(view);
+        Assert.Equal("218/22 86/8 61/1 1/0 ", counters);
+
+        // A year forth and back keeps the marks and their counts; in 2029 day 366 is 1 January 2030.
+        Call(Get<Label>(view, "mCtlYearP"), "OnClick", EventArgs.Empty);
+        Assert.EndsWith(" 61/1 0/1 ", Counters(view));
+        Call(Get<Label>(view, "mCtlYearM"), "OnClick", EventArgs.Empty);
+        Assert.Equal(counters, Counters(view));
         try
         {
             FileButton(view, "mCtlSave", file);
             byte[] bytes = File.ReadAllBytes(file);
-            Assert.Equal(44, bytes.Length);
-            Assert.Equal(new ShdExclusion() { DayType = 3, Offset = 365 }.Bytes, new[] { bytes[42], bytes[43] });
+            Assert.Equal(168, bytes.Length);
+            Assert.Equal(new ShdExclusion() { DayType = 2, Offset = 365 }.Bytes, new[] { bytes[162], bytes[163] });
+            Assert.Equal(new ShdExclusion() { DayType = 3, Offset = 366 }.Bytes, new[] { bytes[164], bytes[165] });
+            Assert.Equal(new ShdExclusion() { DayType = 2, Offset = 368 }.Bytes, new[] { bytes[166], bytes[167] });
 
             view = new SheduleView();
             FileButton(view, "mCtlLoad", file);
-            Assert.Equal("2027", Get<Label>(view, "mCtlYear").Text);
+            Assert.Equal("2028", Get<Label>(view, "mCtlYear").Text);
             Assert.Equal("-30", Get<TextBox>(view, "mCtlSunUpSOff").Text);
             Assert.True(Get<CheckBox>(view, "mCtlSensorOnSA").Checked);
-            Assert.Equal("1", Get<Label>(view, "mCtlSDayMarkYear").Text);
+            Assert.Equal(counters, Counters(view));
         }
         finally
         {

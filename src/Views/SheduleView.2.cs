@@ -78,6 +78,22 @@ namespace bridelio.Views
 			mShedule.SensorF.OutInitState = ToBinary( mCtlOutInitFA, mCtlOutInitFB, mCtlOutInitFC, mCtlOutInitFF );
 			mShedule.SensorS.OutInitState = ToBinary( mCtlOutInitSA, mCtlOutInitSB, mCtlOutInitSC, mCtlOutInitSF );
 			// набираем исключения
+			List<ShdExclusion> vExclusions = CollectExclusions();
+			// Обрезаем список
+			if ( vExclusions.Count > 64 )
+			{
+				// At most 64 exclusions are kept. For example, with 70 collected, entries 64..69
+				// are removed.
+				vExclusions.RemoveRange( 64, vExclusions.Count - 64 );
+			}
+			mShedule.Exclusion = vExclusions.ToArray();
+		}
+
+		/// <summary>
+		/// Gathers the marks of all calendars as offsets from 1 January of the shown year.
+		/// </summary>
+		private List<ShdExclusion> CollectExclusions()
+		{
 			List<ShdExclusion> vExclusions = new List<ShdExclusion>();
 			// набираем исключения со всех дней
 			foreach ( Control vCtl in this.mCalendarYear.Controls )
@@ -88,10 +104,9 @@ namespace bridelio.Views
 				vExclusions.AddRange( vCalendar.Exclusions );
 			}
 			// Исключения январского календаря смещаем на конец года
-			int vOffset = 364 + ( DateTime.IsLeapYear( mShedule.Year ) ? 0 : 1 );
-			// January exclusions are added 364 or 365 days further on, depending on
-			// DateTime.IsLeapYear for the stored byte year, so they come after the rest of the
-			// year.
+			int vOffset = 365 + ( DateTime.IsLeapYear( mShedule.Year ) ? 1 : 0 );
+			// January exclusions are added 366 or 365 days further on, the length of the shown
+			// year, so they come after the rest of the year.
 			ShdExclusion[] vExclJan = this.mCalendarJanuary.Exclusions;
 			for ( int vIdx = 0; vIdx < vExclJan.Length; vIdx++ )
 			{
@@ -102,14 +117,7 @@ namespace bridelio.Views
 			// January entries are appended after all other days, so they are the first ones
 			// dropped when the list is trimmed.
 			vExclusions.AddRange( vExclJan );
-			// Обрезаем список
-			if ( vExclusions.Count > 64 )
-			{
-				// At most 64 exclusions are kept. For example, with 70 collected, entries 64..69
-				// are removed.
-				vExclusions.RemoveRange( 64, vExclusions.Count - 64 );
-			}
-			mShedule.Exclusion = vExclusions.ToArray();
+			return vExclusions;
 		}
 
 		private void mCtlSave_Click( object sender, EventArgs e )
@@ -150,9 +158,9 @@ namespace bridelio.Views
 			{
 				// Прочитать файл
 				FileInfo vInfo = new FileInfo( mCtlOpenFileDialog.FileName );
-				// Only files shorter than 168 bytes are read. Longer files are ignored without any
-				// message.
-				if ( vInfo.Length < 168 )
+				// Files up to 170 bytes (64 marks), the longest that Apply writes, are read. Longer
+				// files are ignored without any message.
+				if ( vInfo.Length <= 170 )
 				{
 					byte[] vBytes = File.ReadAllBytes( mCtlOpenFileDialog.FileName );
 					mShedule.Bytes = vBytes;

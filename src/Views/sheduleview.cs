@@ -509,7 +509,7 @@ namespace bridelio.Views
 
 			// daysInYear separates exclusions that fall in the shown year from those that spill
 			// into the following January panel.
-			int daysInYear = 364 + (DateTime.IsLeapYear(this.mShedule.Year) ? +0 : +1);
+			int daysInYear = 365 + (DateTime.IsLeapYear(this.mShedule.Year) ? +1 : +0);
 
 			if ((this.mShedule.Exclusion != null))
 			{
@@ -590,6 +590,10 @@ namespace bridelio.Views
 		
 		private void mCtlYearMP_Click(object sender, EventArgs e)
 		{
+			// The marks on screen are cleared and set again in the new year, so the counts
+			// follow them.
+			this.mShedule.Exclusion = this.CollectExclusions().ToArray();
+			this.ClearCalendar();
 			if (sender == this.mCtlYearM)
 			{
 				// Changing the year rebuilds the start dates of every calendar and recounts the
