@@ -40,8 +40,9 @@ public class SheduleViewTests
         string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".shd");
         SheduleView view = new SheduleView();
         Label year = Get<Label>(view, "mCtlYear");
-        while (year.Text != "2028")
-            Call(Get<Label>(view, int.Parse(year.Text) < 2028 ? "mCtlYearP" : "mCtlYearM"), "OnClick", EventArgs.Empty);
+        foreach (string shown in new[] { "2000", "2028" })     // 2000 is a leap year too
+            while (year.Text != shown)
+                Call(Get<Label>(view, int.Parse(year.Text) < int.Parse(shown) ? "mCtlYearP" : "mCtlYearM"), "OnClick", EventArgs.Empty);
         Get<CheckBox>(view, "mCtlSensorOnSA").Checked = true;
         Get<TextBox>(view, "mCtlSunUpSOff").Text = "-30";
 
@@ -62,6 +63,19 @@ public class SheduleViewTests
         Assert.Equal(counters, Counters(view));
         try
         {
+            // A night time with other text around it reads as 00:00; a sun offset that does not
+            // parse stops the save before any file is made.
+            TextBox night = Get<TextBox>(view, "mCtlBegNightWOff");
+            night.Text = "x07:30";
+            Call(view, "mCtlNight_Leave", night, EventArgs.Empty);
+            Assert.Equal("00:00", night.Text);
+            TextBox sun = Get<TextBox>(view, "mCtlSunUpWOff");
+            string offset = sun.Text;
+            sun.Text = "+-5";
+            Assert.ThrowsAny<Exception>(() => FileButton(view, "mCtlSave", file));
+            Assert.False(File.Exists(file));
+            sun.Text = offset;
+
             FileButton(view, "mCtlSave", file);
             byte[] bytes = File.ReadAllBytes(file);
             Assert.Equal(168, bytes.Length);
@@ -75,6 +89,12 @@ public class SheduleViewTests
             Assert.Equal("-30", Get<TextBox>(view, "mCtlSunUpSOff").Text);
             Assert.True(Get<CheckBox>(view, "mCtlSensorOnSA").Checked);
             Assert.Equal(counters, Counters(view));
+
+            // Clearing a month's marks gives their days back to their weekday counts.
+            SheduleCalendar december = Get<SheduleCalendar>(view, "sheduleCalendar12");
+            Assert.Equal(new[] { 21, 8, 1, 1 }, december.Stat);
+            december.ClearExclusions();
+            Assert.Equal(new[] { 21, 10, 0, 0 }, december.Stat);
         }
         finally
         {

@@ -40,8 +40,14 @@ static class Ui
             (queue.Count > 0 ? queue.Dequeue() : Cancel)(f);
         };
         timer.Start();
-        call();
-        timer.Dispose();
+        try
+        {
+            call();
+        }
+        finally
+        {
+            timer.Dispose();
+        }
         return kinds;
     }
 

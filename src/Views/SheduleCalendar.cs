@@ -132,9 +132,14 @@ namespace bridelio.Views
     /// </summary>
     public void ClearExclusions ()
     {
-      // Only the list is cleared. mStat keeps its exclusion counts and the control is not
-      // repainted.
+      // Each exclusion's count goes back to its day's weekday type, and the control is repainted.
+      foreach (ShdExclusion exc in mExclusions)
+      {
+        this.mStat[(int)exc.DayType]--;
+        this.mStat[IsHoliday (new DateTime (mStart.Year, 1, 1).AddDays (exc.Offset - 1)) ? 1 : 0]++;
+      }
       mExclusions.Clear ();
+      this.Invalidate ();
     }
     /// <summary>
     /// Добавляет или исключает из списка исключений
@@ -205,7 +210,7 @@ namespace bridelio.Views
       e.Graphics.TextRenderingHint = System.Drawing.Text.TextRenderingHint.ClearTypeGridFit;
       int year = this.mStart.Year;
       int month = this.mStart.Month;
-      // New GDI objects are made on every paint.
+      // New GDI objects are made on every paint and released at its end.
       Brush fontBrush = new SolidBrush (this.ForeColor);
       StringFormat centerFormat = new StringFormat ();
       centerFormat.Alignment = StringAlignment.Center;
@@ -237,6 +242,8 @@ namespace bridelio.Views
         e.Graphics.FillRectangle (mDayBrushes[(byte)dType], Rectangle.Inflate (rectDay, -1, -1));
         e.Graphics.DrawString (i.ToString (), this.Font, fontBrush, rectDay, centerFormat);
       }
+      fontBrush.Dispose ();
+      centerFormat.Dispose ();
       
       base.OnPaint (e);
     }

@@ -104,7 +104,7 @@ namespace bridelio.Views
 				vExclusions.AddRange( vCalendar.Exclusions );
 			}
 			// Исключения январского календаря смещаем на конец года
-			int vOffset = 365 + ( DateTime.IsLeapYear( mShedule.Year ) ? 1 : 0 );
+			int vOffset = 365 + ( DateTime.IsLeapYear( mShedule.Year + 2000 ) ? 1 : 0 );
 			// January exclusions are added 366 or 365 days further on, the length of the shown
 			// year, so they come after the rest of the year.
 			ShdExclusion[] vExclJan = this.mCalendarJanuary.Exclusions;
@@ -133,11 +133,11 @@ namespace bridelio.Views
 				}
 				else
 				{
+					// Controls are copied into mShedule before the file is created, so the bytes
+					// written reflect the current screen and a field that fails to parse leaves no file.
+					Apply();
 					using ( FileStream vStrm = File.Create( mCtlSaveFileDialog.FileName ) )
 					{
-						// Controls are copied into mShedule only after the file is created, so the
-						// bytes written reflect the current screen.
-						Apply();
 						byte[] vBytes = mShedule.Bytes;
 						vStrm.Write( vBytes, 0, vBytes.Length );
 						vStrm.Flush();

@@ -509,7 +509,7 @@ namespace bridelio.Views
 
 			// daysInYear separates exclusions that fall in the shown year from those that spill
 			// into the following January panel.
-			int daysInYear = 365 + (DateTime.IsLeapYear(this.mShedule.Year) ? +1 : +0);
+			int daysInYear = 365 + (DateTime.IsLeapYear(this.mShedule.Year + 2000) ? +1 : +0);
 
 			if ((this.mShedule.Exclusion != null))
 			{
@@ -706,15 +706,15 @@ namespace bridelio.Views
 		}
 
 		/// <summary>
-		/// Parses "HH:MM" into minutes since midnight, so "07:30" gives 450. The pattern has no
-		/// anchors, so it matches two digits, a colon and two digits anywhere in the text. Hours
-		/// above 23, minutes above 59, or no match all give 0, which shows as "00:00".
+		/// Parses "HH:MM" into minutes since midnight, so "07:30" gives 450. The whole text must be
+		/// two digits, a colon and two digits. Hours above 23, minutes above 59, or no match all
+		/// give 0, which shows as "00:00".
 		/// </summary>
 		private ushort TimeToInt(String text)
 		{
 			int ret = -1;
 
-			if (Regex.IsMatch(text,@"\d{2}:\d{2}"))
+			if (Regex.IsMatch(text,@"^\d{2}:\d{2}$"))
 			{
 				string[] parts = text.Split(new char[] { ':' });
 
