@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -11,10 +12,10 @@ public class SheduleViewTests
 {
     // Clicks a file button through its own OnClick, so the designer's wiring is used, and answers
     // its dialog with OK for the given file.
-    static void FileButton(SheduleView view, string button, string file)
+    static List<string> FileButton(SheduleView view, string button, string file)
     {
         Get<Label>(view, "mCtlSheduleNameVal").Text = file;
-        Answer(() => Call(Get<Label>(view, button), "OnClick", EventArgs.Empty), Ok);
+        return Answer(() => Call(Get<Label>(view, button), "OnClick", EventArgs.Empty), Ok);
     }
 
     // Clicks a day on a calendar with the given mark label selected.
@@ -64,7 +65,7 @@ public class SheduleViewTests
         try
         {
             // A night time with other text around it reads as 00:00; a sun offset that does not
-            // parse stops the save before any file is made.
+            // parse stops the save with a message before any file is made.
             TextBox night = Get<TextBox>(view, "mCtlBegNightWOff");
             night.Text = "x07:30";
             Call(view, "mCtlNight_Leave", night, EventArgs.Empty);
@@ -72,7 +73,7 @@ public class SheduleViewTests
             TextBox sun = Get<TextBox>(view, "mCtlSunUpWOff");
             string offset = sun.Text;
             sun.Text = "+-5";
-            Assert.ThrowsAny<Exception>(() => FileButton(view, "mCtlSave", file));
+            Assert.Equal("MessageBoxForm", FileButton(view, "mCtlSave", file)[1]);
             Assert.False(File.Exists(file));
             sun.Text = offset;
 

@@ -10,8 +10,8 @@ namespace bridelio.Views
 	{
 		/// <summary>
 		/// Copies every control value into mShedule. The year is stored as a byte offset from 2000,
-		/// so 2024 becomes 24. Any field whose text fails Int32/Int16 parsing or TimeToInt stops
-		/// the method partway, leaving mShedule partly updated.
+		/// so 2024 becomes 24. Any field whose text fails Int32/Int16 parsing stops the method
+		/// partway, leaving mShedule partly updated.
 		/// </summary>
 		private void Apply()
 		{
@@ -135,7 +135,15 @@ namespace bridelio.Views
 				{
 					// Controls are copied into mShedule before the file is created, so the bytes
 					// written reflect the current screen and a field that fails to parse leaves no file.
-					Apply();
+					try
+					{
+						Apply();
+					}
+					catch ( Exception vEx ) when ( vEx is FormatException || vEx is OverflowException )
+					{
+						MessageBox.Show( "Неверное значение в поле. Расписание не сохранено" );
+						return;
+					}
 					using ( FileStream vStrm = File.Create( mCtlSaveFileDialog.FileName ) )
 					{
 						byte[] vBytes = mShedule.Bytes;
