@@ -3,7 +3,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using bridelio;
 using bridelio.Views;
@@ -56,6 +58,9 @@ public class NetworkTests
         var mcl = Node(port);
         mcl.Group.TUSup = new TUSupCfg { Tmin = float.NaN, Tmax = float.NaN, Umin = 20, Umax = 24 };
         mcl.Text = "ШУНО " + new string('ш', 35);
+        mcl.Latitude = -33.5;      // south and west, in a zone behind UTC
+        mcl.Longitude = -70.25;
+        mcl.Group.TZone = -55;
         Poll(mcl);
         foreach (XTreeNode node in new XTreeNode[] { mcl, mcl.Group })
         {
@@ -69,6 +74,10 @@ public class NetworkTests
         // frame's 30 characters.
         Assert.Equal(24, mcl.DiagState.CFrame.Umax, 0);
         Assert.Equal(mcl.Text.Substring(0, 30), mcl.DiagState.CFrame.MclText);
+        Assert.Equal(-33.5, mcl.DiagState.CFrame.Latitude);
+        Assert.Equal(-70.25, mcl.DiagState.CFrame.Longitude);
+        Assert.Equal(-330, mcl.DiagState.CFrame.TZoneMin);
+        Assert.Equal(-330, new ControlFrame { TZoneMin = -330 }.TZoneMin);
     }
 
     [Fact]
@@ -91,6 +100,14 @@ public class NetworkTests
         Poll(mcl);
         Assert.Equal(0, mcl.LinkErrors);
         Assert.Equal(0, mcl.Group.GetBackState(XTreeNode.Column.Link));
+        // The link drops while the request is sent: the exchange ends as a lost link, and the
+        // next poll runs.
+        FieldInfo state = typeof(MclTreeNode).GetField("mNetState", BindingFlags.NonPublic | BindingFlags.Instance);
+        state.SetValue(mcl, Enum.Parse(state.FieldType, "sendReq"));
+        typeof(MclTreeNode).GetMethod("SendCallback", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new Task(_ => { }, mcl) });
+        Assert.Equal(1, mcl.LinkErrors);
+        Poll(mcl);
+        Assert.Equal(0, mcl.LinkErrors);
     }
 
     [Fact]
@@ -130,6 +147,8 @@ public class NetworkTests
             Poll(mcl);
             Assert.Equal(name, mcl.DiagState.CFrame.SheduleName);
             Assert.Equal(shd, stand.Shedule);
+            var back = new ShdFrame { Bytes = new ShdFrame { Name = name, Shd = Shedule.FromFile(Path.Combine(dir, name + ".shd")) }.Bytes };
+            Assert.Equal(shd, back.Shd.Bytes);
         }
         finally
         {
@@ -137,6 +156,16 @@ public class NetworkTests
             if (made)
                 Directory.Delete(dir);
         }
+    }
+
+    [Fact]
+    public void ReplyThatCameBeforeTheWaitIsKept()
+    {
+        object filter = Activator.CreateInstance(typeof(Frame).Assembly.GetType("bridelio.Views.TreeNodes.XFrameFrameFilter"), (byte)0x10);
+        byte[] packet = { 0x7E, 0, 1, 0x10, 0xEF };
+        Ui.Call(filter, "ProcessPacket", packet);
+        Assert.Same(packet, Ui.Call(filter, "GetPacket", 1000));
+        Assert.Null(Ui.Call(filter, "GetPacket", 10));
     }
 
     [Fact]

@@ -35,10 +35,9 @@ namespace bridelio.Views.TreeNodes
             get { return mEmbodiment is null ? "MC/????/???/???" : mEmbodiment; }
             set 
             { 
-                // Values that don't match the pattern are silently ignored, and the old value is
-                // kept. IsMatch is not anchored, so longer strings that contain the pattern also
-                // pass.
-                if ((value is object) && System.Text.RegularExpressions.Regex.IsMatch(value, @"MC/\d{4}/\d{3}/\d{3}"))
+                // Values that don't match the whole pattern are silently ignored, and the old value
+                // is kept.
+                if ((value is object) && System.Text.RegularExpressions.Regex.IsMatch(value, @"^MC/\d{4}/\d{3}/\d{3}$"))
                     mEmbodiment = value; 
             }
         }
@@ -70,21 +69,22 @@ namespace bridelio.Views.TreeNodes
             set { this.mEthCfg = value; }
         }
 
-        private uint mLatitude;
+        private int mLatitude;
         public double Latitude
         {
-            // The value is stored as millionths of a degree. Example: 55.75 becomes 55750000.
+            // The value is stored as signed millionths of a degree. Example: 55.75 becomes
+            // 55750000, and -55.75 (south) becomes -55750000.
             get { return mLatitude / Math.Pow(10, 6); }
             set
             {
                 // The value is clamped to ±90 before scaling.
                 if (value > 90) value = 90;
                 else if (value < -90) value = -90;
-                mLatitude = (uint)(value * Math.Pow(10, 6));
+                mLatitude = (int)(value * Math.Pow(10, 6));
             }
         }
         
-        private uint mLongitude;
+        private int mLongitude;
         public double Longitude
         {
             get { return mLongitude / Math.Pow(10, 6); }
@@ -93,7 +93,7 @@ namespace bridelio.Views.TreeNodes
                 // The value is clamped to ±180 before scaling.
                 if (value > 180) value = 180;
                 else if (value < -180) value = -180;
-                mLongitude = (uint)(value * Math.Pow(10, 6));
+                mLongitude = (int)(value * Math.Pow(10, 6));
             }
         }
 
@@ -318,18 +318,19 @@ namespace bridelio.Views.TreeNodes
         private byte mTZone;
         public short TZone
         {
-            get { return this.mTZone; }
+            // The zone byte is signed: western zones are negative.
+            get { return (sbyte)this.mTZone; }
             set { this.mTZone = (byte)value; }
         }
         public int TZoneMin
         {
-            // The zone byte holds tenths of an hour, with only half hours allowed. Example: 35
-            // means 3 h 30 min, which gives 210.
-            get { return (this.mTZone / 10) * 60 + (this.mTZone % 10 >= 5 ? 30 : 0); }
+            // The zone byte holds signed tenths of an hour, with only half hours allowed. Example:
+            // 35 means 3 h 30 min, which gives 210, and -55 gives -330.
+            get { return (TZone / 10) * 60 + (TZone % 10 >= 5 ? 30 : TZone % 10 <= -5 ? -30 : 0); }
             set
             {
-                // Values outside ±12:30 are ignored. Minutes are rounded down to whole half hours.
-                // Example: 210 becomes 35.
+                // Values outside ±12:30 are ignored. Minutes are cut to whole half hours toward
+                // zero. Example: 210 becomes 35, and -330 becomes -55.
                 if (Math.Abs(value) <= 12 * 60 + 30)
                 {
                     this.mTZone = (byte)((int)(value / 60) * 10 + (value % 60) / 30 * 5);
@@ -421,8 +422,8 @@ namespace bridelio.Views.TreeNodes
                     bw.Write(Reverse((uint)this.mEthCfg.Ip));
                     bw.Write(Reverse((ushort)this.mEthCfg.Port));
                     // Longitude comes before latitude here, and the reader keeps the same order.
-                    bw.Write(Reverse(this.mLongitude));
-                    bw.Write(Reverse(this.mLatitude));
+                    bw.Write(Reverse((uint)this.mLongitude));
+                    bw.Write(Reverse((uint)this.mLatitude));
                     // The text is padded with zeros to a fixed 30-byte field. This padding counts
                     // characters, which is only valid because windows-1251 encodes each character
                     // as one byte.
@@ -538,10 +539,10 @@ namespace bridelio.Views.TreeNodes
                     mComCon.Format = br.ReadByte();
                     mEthCfg.Ip = (int)Reverse(br.ReadUInt32());
                     mEthCfg.Port = Reverse(br.ReadUInt16());
-                    // The raw uint is divided back to degrees and passed through the clamping
-                    // setter. A raw value of 45500000 gives 45.5.
-                    Longitude = Reverse(br.ReadUInt32()) / Math.Pow(10, 6);
-                    Latitude = Reverse(br.ReadUInt32()) / Math.Pow(10, 6);
+                    // The raw signed value is divided back to degrees and passed through the
+                    // clamping setter. A raw value of 45500000 gives 45.5.
+                    Longitude = (int)Reverse(br.ReadUInt32()) / Math.Pow(10, 6);
+                    Latitude = (int)Reverse(br.ReadUInt32()) / Math.Pow(10, 6);
                     // A '\0' is appended so IndexOf always finds a terminator, even when all 30
                     // bytes are text.
                     string s = Encoding.GetEncoding("windows-1251").GetString(br.ReadBytes(30)) + '\0';
@@ -738,16 +739,14 @@ namespace bridelio.Views.TreeNodes
                 using (MemoryStream stream = new MemoryStream(value))
                 {
                     BinaryReader br = new BinaryReader(stream);
-                    // The parser skips 2 header bytes, the 10-byte name and 1 more byte, 13 bytes
-                    // in all. The getter writes 12 before the schedule, so the offsets differ by
-                    // one.
+                    // The parser skips the 2 header bytes and the 10-byte name, the 12 bytes that
+                    // the getter writes before the schedule.
                     br.ReadByte();
                     br.ReadByte();
                     string s = Encoding.GetEncoding("windows-1251").GetString(br.ReadBytes(10)) + '\0';
                     Name = s.Substring(0, s.IndexOf('\0'));
-                    br.ReadByte();
-                    // Int32.MaxValue reads whatever remains in the stream.
-                    mShedule.Bytes = br.ReadBytes(Int32.MaxValue);
+                    // The schedule is whatever remains in the stream.
+                    mShedule.Bytes = br.ReadBytes((int)(stream.Length - stream.Position));
                 }
             }
         }

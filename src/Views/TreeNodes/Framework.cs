@@ -286,13 +286,11 @@ namespace bridelio.Views.TreeNodes
         /// <returns>полученный пакет или null</returns>
         public byte[] GetPacket(int timeout = -1)
         {
-            // Reset is called before waiting, so an earlier Set is dropped. A packet that arrives
-            // before this call is lost, and a timeout returns null.
-            mFinishedFlag.Reset();
-            this.mPacket = null;
+            // A packet that arrived before this call is returned at once; the packet is taken, so
+            // the next call waits for a new one. A timeout returns null.
             //время ожидания
             mFinishedFlag.WaitOne(timeout, false);
-            return mPacket;
+            return Interlocked.Exchange(ref this.mPacket, null);
         }
     }
 }

@@ -210,8 +210,7 @@ namespace bridelio.Views.TreeNodes
             Frame res = null;
             try
             {
-                // The path is built from the application folder. LoadXml checks existence relative
-                // to the current directory instead.
+                // The path is built from the application folder, where LoadXml checks existence.
                 string pathStr = Application.StartupPath + @"\shedule\" + SheduleName + ".shd";
                 Shedule shd = Shedule.FromFile(pathStr);
                 ShdFrame frame = new ShdFrame
@@ -488,7 +487,7 @@ namespace bridelio.Views.TreeNodes
                         break;
                     case "sheduleName":
                         //есть ли файл?
-                        if (!System.IO.File.Exists(@".\shedule\" + child.InnerText + ".shd"))
+                        if (!System.IO.File.Exists(Application.StartupPath + @"\shedule\" + child.InnerText + ".shd"))
                             break;
                         SheduleName = child.InnerText;
                         break;

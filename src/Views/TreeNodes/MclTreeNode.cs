@@ -42,6 +42,7 @@ namespace bridelio.Views.TreeNodes
         private NetState mNetState = NetState.none;
         private Socket mSocket = null;
         private System.Threading.Timer mTimer = null;
+        private System.Threading.Timer mDoWorkTimer = null;
         #endregion//Поля - Состояние сети
 
         #region Поля - для приёма кадров
@@ -415,6 +416,10 @@ namespace bridelio.Views.TreeNodes
             mFrameParser.Reset();
             mFrameReq = null;
             mFrameRes.Clear();
+            // The firmware file of a finished or broken update is closed.
+            if (fwUpdateStream != null)
+                fwUpdateStream.Close();
+            fwUpdateStream = null;
         }
 
         private void ResetLinkErrors(int count)
@@ -594,8 +599,10 @@ namespace bridelio.Views.TreeNodes
                 {
                     ACLView.DbgForm.PutText("UpFw complete", Color.Black);
                     // After a finished update, a separate one-shot timer restarts polling after 8
-                    // s.
-                    new System.Threading.Timer(mTimer_Tick, TimerWorkId.DoNetWork, 8000, 0);
+                    // s. It is kept in a field so that it is not collected before it fires.
+                    if (mDoWorkTimer != null)
+                        mDoWorkTimer.Dispose();
+                    mDoWorkTimer = new System.Threading.Timer(mTimer_Tick, TimerWorkId.DoNetWork, 8000, 0);
                     NextWork = true;
                 }
             }
@@ -688,15 +695,19 @@ namespace bridelio.Views.TreeNodes
         }
         private static void SendCallback(IAsyncResult ar)
         {
+            MclTreeNode that = ar.AsyncState as MclTreeNode;
             try
             {
-                MclTreeNode that = ar.AsyncState as MclTreeNode;
                 that.mSocket.EndSend(ar);
                 that.NextNetState();
             }
             catch (Exception exp)
             {
                 Console.WriteLine(exp.ToString());
+                // A failed send counts as a link error, following the same -1 rule as the
+                // timeout, and ends the exchange.
+                that.ResetLinkErrors(that.LinkErrors + (that.LinkErrors == -1 ? 1 : 0) + 1);
+                that.ResetNetState();
             }
         }
         private static void ReceiveCallback(IAsyncResult ar)
@@ -801,9 +812,9 @@ namespace bridelio.Views.TreeNodes
                         }
                         break;
                     case "embodiment":
-                        // The pattern is not anchored, so any text containing such a substring is
-                        // accepted. Non-matching text keeps the previous value.
-                        if (Regex.IsMatch(child.InnerText, @"MC/\d{4}/\d{3}/\d{3}"))
+                        // Only the whole pattern is accepted. Non-matching text keeps the previous
+                        // value.
+                        if (Regex.IsMatch(child.InnerText, @"^MC/\d{4}/\d{3}/\d{3}$"))
                             this.Embodiment = child.InnerText;
                         break;
                     case "coordinates":

@@ -70,8 +70,11 @@ namespace bridelio.Views.TreeNodes
         public int GetStateIcon() { return mStateIcon; }
         public void SetStateIcon(int state)
         {
-            if (state == mStateIcon || TreeView == null) return;
-            if (TreeView.InvokeRequired)
+            if (state == mStateIcon) return;
+            // A node not yet in a tree only keeps the value; it is drawn once attached.
+            if (TreeView == null)
+                mStateIcon = state;
+            else if (TreeView.InvokeRequired)
                 TreeView.Invoke(new MethodInvoker(() => SetStateIcon(state)));
             else
             {
