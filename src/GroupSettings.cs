@@ -110,7 +110,7 @@ namespace bridelio
 			}
 			else
 			{
-				if (!Char.IsDigit(e.KeyChar))
+				if (!Char.IsDigit(e.KeyChar) && e.KeyChar != 8)
 					e.Handled = true;
 			}
 		}
@@ -262,7 +262,7 @@ namespace bridelio
 		/// </summary>
 		private void mCtlChangeFw_Click(object sender, EventArgs e)
 		{
-			var dlg = new OpenFileDialog();
+			using var dlg = new OpenFileDialog();
 			dlg.InitialDirectory = Path.GetFullPath(@".\firmware");
 			dlg.Filter = "All files (*.*)|*.*";
 			dlg.RestoreDirectory = true;

@@ -399,7 +399,6 @@ namespace bridelio
             this.mCtlApply.TabStop = false;
             this.mCtlApply.Text = "Применить";
             this.mCtlApply.UseVisualStyleBackColor = false;
-            this.mCtlApply.Leave += new System.EventHandler(this.mCtlApply_Click);
             this.mCtlApply.Click += new System.EventHandler(this.mCtlApply_Click);
             //
             //MclSettings

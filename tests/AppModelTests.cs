@@ -55,6 +55,15 @@ public class AppModelTests
             Assert.Equal("секрет", next.MngModePass);
             Assert.Equal("/tmp/x.cfg", next.ConfigFile);
 
+            // The Settings tab applies nothing while a number is wrong, and says so.
+            int refresh = AppModel.Instance.RefreshTo;
+            SettingsView view = new SettingsView();
+            Ui.Get<TextBox>(view, "mCtlRefreshToVal").Text = (refresh + 1).ToString();
+            Ui.Get<TextBox>(view, "mCtlNoLinkYVal").Text = "300";
+            var kinds = Ui.Answer(() => Ui.Call(view, "mCtlApply_Click", view, EventArgs.Empty), Ui.Ok);
+            Assert.Equal(new[] { "MessageBoxForm" }, kinds);
+            Assert.Equal(refresh, AppModel.Instance.RefreshTo);
+
             File.WriteAllText(AppModel.SettingsFile, "not xml");
             next = (AppModel)Activator.CreateInstance(typeof(AppModel), true);
             Assert.Equal(5, next.RefreshTo);

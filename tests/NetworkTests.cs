@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -177,6 +178,10 @@ public class NetworkTests
         var mcl = Node(port);
         Poll(mcl);
         Assert.False(DiagnosticForm.CheckError(mcl));
+        var form = new DiagnosticForm(mcl);
+        form.UpdateInfo();      // the outputs are off, and shown off
+        Assert.All(Ui.Get<Label[]>(Ui.Get<InPhaseMask>(form, "mCtlPhaseVal"), "mInOutLabel").Take(4),
+            l => Assert.Equal(Color.Gray, l.ForeColor));
         mcl.ManualMode = 1;     // remote mode: the polls carry no settings
         Wait(mcl);
         mcl.Group.TZone = 40;

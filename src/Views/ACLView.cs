@@ -61,7 +61,7 @@ namespace bridelio.Views
             LoadConfig2( model.ConfigFile );
             
             // The timer is created without a due time, so it does not fire until RefreshNodes arms
-            // it with Change. Ticks run on a thread-pool thread, not on the UI thread.
+            // it with Change. Ticks run on a thread-pool thread and hand the refresh to the UI thread.
             mTimer = new System.Threading.Timer(mTimer_Tick);
         }
         
@@ -127,13 +127,12 @@ namespace bridelio.Views
             dlg.Filter = "cfg files (*.cfg)|*.cfg|All files (*.*)|*.*";
             dlg.RestoreDirectory = true;
             dlg.Multiselect = false; 
+            // If the dialog is cancelled, nothing is loaded and the tree keeps its edits.
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 path = dlg.FileName;
+                LoadConfig2(path);
             }
-            // If the dialog is cancelled, the path passed in is reloaded, which discards unsaved
-            // edits in the tree.
-            LoadConfig2(path);
         }        
 
         
@@ -192,7 +191,7 @@ namespace bridelio.Views
         /// </summary>
         public void mTimer_Tick(object stateInfo)
         {
-            RefreshNodes();
+            BeginInvoke(new MethodInvoker(RefreshNodes));   //дерево трогаем только в потоке UI
         }
 
 
@@ -356,7 +355,7 @@ namespace bridelio.Views
                     }
                     catch (Exception)
                     {
-                        //do nothing
+                        MessageBox.Show("Ошибка загрузки файла расписания\r" + dlg.FileName);
                     } 
                 }      
             }
@@ -574,14 +573,15 @@ namespace bridelio.Views
                                                         new PointF(rc.Right, rc.Bottom), 
                                                         new PointF(rc.X, rc.Bottom) 
                                                      };
-                        e.Graphics.DrawPolygon(new Pen(Brushes.Black), pts);
+                        e.Graphics.DrawPolygon(Pens.Black, pts);
                     }
                 }
                 xl = e.Node.Bounds.X;
             }
             else
             {
-                e.Graphics.FillRectangle(new SolidBrush(treeView.BackColor), e.Bounds);
+                using (SolidBrush back = new SolidBrush(treeView.BackColor))
+                    e.Graphics.FillRectangle(back, e.Bounds);
                 xl = e.Node.Parent.Bounds.X; 
             }
             int iIcon = node.GetStateIcon();
@@ -697,6 +697,7 @@ namespace bridelio.Views
             }
             else
                 ++iCol;
+            format.Dispose();
         }
 
 

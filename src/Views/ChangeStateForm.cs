@@ -31,7 +31,7 @@ namespace bridelio.Views
 
     public static int DoChoice()
     {
-      ChangeStateForm dlg = new ChangeStateForm();
+      using ChangeStateForm dlg = new ChangeStateForm();
       dlg.StartPosition = FormStartPosition.CenterParent;
       dlg.ShowDialog();
 

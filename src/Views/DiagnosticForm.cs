@@ -142,11 +142,10 @@ namespace bridelio.Views
       mCtlPhaseVal.SetMask(InPhaseMask.Mask.Bp, diagState.CFrame.InConformityB);
       mCtlPhaseVal.SetMask(InPhaseMask.Mask.Cp, diagState.CFrame.InConformityC);
       mCtlPhaseVal.SetMask(InPhaseMask.Mask.Fp, diagState.CFrame.InConformityF);
-      // The first argument takes OutAllow when MustPhaseState is set and MustPhaseState (that is,
-      // -1) when it is not, the reverse of the choice made in CheckError; the display and the
-      // check therefore get different expected values.
-      mCtlPhaseVal.Mark(diagState.MustPhaseState != -1 ? diagState.CFrame.OutAllow : diagState.MustPhaseState,
-        diagState.CFrame.OutAllow, diagState.CFrame.InState);
+      // The expected and actual output states are chosen as in CheckError, so the display and the
+      // check agree.
+      mCtlPhaseVal.Mark(diagState.MustPhaseState != -1 ? diagState.MustPhaseState : diagState.CFrame.OutState,
+        diagState.CFrame.OutState, diagState.CFrame.InState);
 
       mCtlSensorVal.Allow = diagState.CFrame.SensorAllow;
       mCtlSensorVal.Raise = group.In.Raise;

@@ -234,7 +234,7 @@ namespace bridelio.Views
 
                     if (b == 0)
                     {
-                        if (mOutStt != -1 &&
+                        if (mOutStt != -1 && mOutMust != -1 &&
                             ((outEn & (mOutMust ^ mOutStt)) >> l & 1) != 0)
                         {
                             color = Color.Red;

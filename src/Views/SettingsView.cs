@@ -53,11 +53,18 @@ namespace bridelio.Views
         private void mCtlApply_Click(object sender, EventArgs e)
         {
             AppModel instance = AppModel.Instance;
-            // byte.Parse throws on empty, non-numeric or over-255 text, so nothing after this line
-            // runs and the remaining fields and the save are skipped.
-            instance.RefreshTo = byte.Parse(this.mCtlRefreshToVal.Text);
-            instance.NoLinkY = byte.Parse(this.mCtlNoLinkYVal.Text);
-            instance.NoLinkR = byte.Parse(this.mCtlNoLinkRVal.Text);
+            // Empty, non-numeric or over-255 text applies and saves nothing; the user is told.
+            byte vRefreshTo, vNoLinkY, vNoLinkR;
+            if (!byte.TryParse(this.mCtlRefreshToVal.Text, out vRefreshTo) ||
+                !byte.TryParse(this.mCtlNoLinkYVal.Text, out vNoLinkY) ||
+                !byte.TryParse(this.mCtlNoLinkRVal.Text, out vNoLinkR))
+            {
+                MessageBox.Show("Введите число от 0 до 255");
+                return;
+            }
+            instance.RefreshTo = vRefreshTo;
+            instance.NoLinkY = vNoLinkY;
+            instance.NoLinkR = vNoLinkR;
             instance.BeepEnabled = this.mCtlBeepVal.Checked;
             instance.MngModePass = this.mCtlMngModePassVal.Text;
             instance.AdjModePass = this.mCtlSetModePassVal.Text;

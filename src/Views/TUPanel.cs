@@ -21,8 +21,8 @@ namespace bridelio.Views
         private float mUval = float.NaN;
 
         /// <summary>
-        /// Setting a limit goes through SetT, so values outside -50..70 become NaN and a min above
-        /// the current max is silently ignored.
+        /// Setting a limit goes through SetT, so values outside -50..70 become NaN (clearing the
+        /// limit) and a min above the current max is silently ignored.
         /// </summary>
         public float Tmin
         {
@@ -97,20 +97,20 @@ namespace bridelio.Views
             Int16 numValue = Int16.MinValue;
             if (strValue != null && strValue.Length > 0)
             {
-                Int16.TryParse(strValue, out numValue);
+                if (!Int16.TryParse(strValue, out numValue))
+                    numValue = Int16.MinValue;
             }
             SetT((float)numValue, isMax);
         }
 
         private void SetT(float value, bool isMax)
         {
-            // Out-of-range becomes NaN; a NaN min then fails "value <= Tmax" when Tmax is set, so
-            // a T limit can only be cleared while the other is NaN.
+            // Out-of-range becomes NaN, which always passes the checks below and clears the limit.
             if (value < -50 || value > 70) value = float.NaN;
 
             if (!isMax)
             {
-                if (value <= Tmax || float.IsNaN(Tmax))
+                if (float.IsNaN(value) || value <= Tmax || float.IsNaN(Tmax))
                 {
                     mTmin = value;
                     mCtlTValueMin.Text = (float.IsNaN(mTmin) ? "" : mTmin.ToString("0", CultureInfo.InvariantCulture));
@@ -119,7 +119,7 @@ namespace bridelio.Views
             }
             else
             {
-                if (value >= Tmin || float.IsNaN(Tmin))
+                if (float.IsNaN(value) || value >= Tmin || float.IsNaN(Tmin))
                 {
                     mTmax = value;
                     mCtlTValueMax.Text = (float.IsNaN(mTmax) ? "" : mTmax.ToString("0", CultureInfo.InvariantCulture));
@@ -129,8 +129,7 @@ namespace bridelio.Views
         }
 
         /// <summary>
-        /// Red is only ever added here; a reading that returns inside the limits keeps its red
-        /// until Tval becomes NaN.
+        /// Red marks a reading outside a limit; it is cleared once the reading returns inside.
         /// </summary>
         private void UpdateMarkT()
         {
@@ -143,6 +142,7 @@ namespace bridelio.Views
             {
                 // Invariant culture keeps the decimal point a dot, e.g. 21.46 shows as "21.5".
                 mCtlTTitle.Text = string.Format(CultureInfo.InvariantCulture, "Температура,\r\n{0:0.0} С˚", Tval);
+                mCtlTValueMin.BackColor = mCtlTValueMax.BackColor = mCtlTTitle.BackColor = this.BackColor;
                 if (!float.IsNaN(Tmin) && Tval < Tmin)
                 {
                     mCtlTValueMin.BackColor = mCtlTTitle.BackColor = Color.Red;
@@ -156,19 +156,19 @@ namespace bridelio.Views
 
         private void SetU(string strValue, bool isMax)
         {
-            // TryParse uses the current culture and sets NaN to 0 on failure, so bad text gives 0,
-            // a valid limit, not NaN.
+            // TryParse uses the current culture; text it cannot read clears the limit (NaN).
             float numValue = float.NaN;
             if (strValue != null && strValue.Length > 0)
             {
-                float.TryParse(strValue, out numValue);
+                if (!float.TryParse(strValue, out numValue))
+                    numValue = float.NaN;
             }
             SetU(numValue, isMax);
         }
 
         private void SetU(float value, bool isMax)
         {
-            // Example: 26 is above 25 and becomes NaN; unlike SetT, NaN always passes the checks
+            // Example: 26 is above 25 and becomes NaN; as in SetT, NaN always passes the checks
             // below and clears the limit.
             if (value < 0 || value > 25) value = float.NaN;
 
@@ -204,6 +204,7 @@ namespace bridelio.Views
             else
             {
                 mCtlUTitle.Text = string.Format(CultureInfo.InvariantCulture, "Напряжение питания,\r\n{0:0.0} В", Uval);
+                mCtlUValueMin.BackColor = mCtlUValueMax.BackColor = mCtlUTitle.BackColor = this.BackColor;
                 if (!float.IsNaN(Umin) && Uval < Umin)
                 {
                     mCtlUValueMin.BackColor = mCtlUTitle.BackColor = Color.Red;
