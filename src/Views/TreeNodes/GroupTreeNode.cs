@@ -218,7 +218,7 @@ namespace bridelio.Views.TreeNodes
                     Name = SheduleName,
                     Shd = shd
                 };
-                res = new Frame(18, frame.Bytes);
+                res = new Frame((byte)Fid.SheduleFrame, frame.Bytes);
             }
             catch (Exception) { }
             return res;

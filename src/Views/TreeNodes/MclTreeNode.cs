@@ -217,9 +217,7 @@ namespace bridelio.Views.TreeNodes
             if (Parent == null && Parent as GroupTreeNode == null)
                 return null;
 
-            var ctrlFrm = ControlFrame;
-            Frame result = new Frame(0x10, ctrlFrm.Bytes);
-            return result;
+            return new Frame((byte)Fid.ControlFrame, ControlFrame.Bytes);
         }
         #endregion
 
@@ -285,7 +283,7 @@ namespace bridelio.Views.TreeNodes
 
             RemoteControlFrame frm = new RemoteControlFrame();
             frm.OutState = (byte)phState;
-            return new Frame(0x11, frm.Bytes);
+            return new Frame((byte)Fid.RemoteControlFrame, frm.Bytes);
         }
 
         /// <summary>
@@ -475,7 +473,7 @@ namespace bridelio.Views.TreeNodes
                         }
                         // MustPhaseState is read before the phase states are updated by the reply.
                         // It is -1 for a full control frame.
-                        mDiagState.MustPhaseState = frame.Fid == 0x11 ? PhaseState : -1;
+                        mDiagState.MustPhaseState = frame.Fid == (byte)Fid.RemoteControlFrame ? PhaseState : -1;
                         mFrameReq = frame;
                         // The state and its icon are set before Send, because SendCallback can run
                         // and advance the state machine before Send returns.
@@ -511,7 +509,7 @@ namespace bridelio.Views.TreeNodes
             // thrown away here, before a follow-up is sent, so that its reply is not cleared.
             Frame frame = mFrameRes[0];
             mFrameRes.Clear();
-            if (frame.Fid == 0x10)
+            if (frame.Fid == (byte)Fid.ControlFrame)
             {
                 ControlFrame contr = new ControlFrame();
                 contr.Bytes = frame.Data;
@@ -520,7 +518,7 @@ namespace bridelio.Views.TreeNodes
                 // Follow-ups are sent only after a control or phase command. A schedule difference
                 // takes priority over a firmware difference. An empty SheduleName or a FwVers of 0
                 // turns that check off.
-                if (mFrameReq.Fid == 0x10 || mFrameReq.Fid == 0x11)
+                if (mFrameReq.Fid == (byte)Fid.ControlFrame || mFrameReq.Fid == (byte)Fid.RemoteControlFrame)
                 {
                     GroupTreeNode grp = Parent as GroupTreeNode;
                     if (grp.SheduleName.Length != 0 && contr.SheduleName != grp.SheduleName)//Отправка расписания
@@ -530,7 +528,7 @@ namespace bridelio.Views.TreeNodes
                     }
                     else if (grp.FwVers != 0 && contr.FirmwareVersion != grp.FwVers)//Отправка прошивки
                     {
-                        resp = new Frame(0x40, null);
+                        resp = new Frame((byte)Fid.UpFwReq, null);
                     }
                     if (resp != null)
                     {
@@ -548,9 +546,9 @@ namespace bridelio.Views.TreeNodes
                     NextWork = true;
                 }
             }
-            else if (frame.Fid == 0x41 || frame.Fid==0x43)
+            else if (frame.Fid == (byte)Fid.UpFwAck || frame.Fid == (byte)Fid.UpFwDataAck)
             {//Обновление ПО
-                if (frame.Fid == 0x41)
+                if (frame.Fid == (byte)Fid.UpFwAck)
                 {
                     // A value of -1 means no firmware file was found. Neither branch below
                     // matches, so the exchange stays open until the 30 s timeout.
@@ -580,7 +578,7 @@ namespace bridelio.Views.TreeNodes
                     UpFwDataFrame upFwData = new UpFwDataFrame();
                     if (NextFwUpdateFrame(ref upFwData))
                     {
-                        if (frame.Fid == 0x41)
+                        if (frame.Fid == (byte)Fid.UpFwAck)
                         {
                             // Sign 1 marks the first block of the update, and the mode is set to 4
                             // so that UploadProgress starts reporting.
@@ -588,7 +586,7 @@ namespace bridelio.Views.TreeNodes
                             this.SetControlMode(4);
                         }
 
-                        mFrameReq = new Frame(0x42, upFwData.Bytes);
+                        mFrameReq = new Frame((byte)Fid.UpFwData, upFwData.Bytes);
                         mNetState = NetState.sendReq;
                         Send(XFrameParser.BuildFrame(mFrameReq));
                     }
