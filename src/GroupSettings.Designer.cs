@@ -16,8 +16,8 @@ namespace bridelio
 			this.mCtlConReserve = new System.Windows.Forms.Label();
 			this.mCtlTitleSttAndCtl = new System.Windows.Forms.Label();
 			this.mCtlModeMask = new System.Windows.Forms.Label();
-			this.mCtlIn1Mask = new System.Windows.Forms.Label();
-			this.mCtlInMask = new System.Windows.Forms.Label();
+			this.mCtlInPhaseMask = new System.Windows.Forms.Label();
+			this.mCtlInSensorMask = new System.Windows.Forms.Label();
 			this.mCtlTUSup = new System.Windows.Forms.Label();
 			this.mCtlTitleShedule = new System.Windows.Forms.Label();
 			this.mCtlTZone = new System.Windows.Forms.Label();
@@ -38,8 +38,8 @@ namespace bridelio
 			this.mCtlConDeviceVal = new bridelio.Views.SerialConPanel();
 			this.mCtlConReserveVal = new bridelio.Views.SerialConPanel();
 			this.mCtlModeMaskVal = new bridelio.Views.ControlModeMask();
-			this.mCtlIn1MaskVal = new bridelio.Views.InPhaseMask();
-			this.mCtlInMaskVal = new bridelio.Views.InSensorMask();
+			this.mCtlInPhaseMaskVal = new bridelio.Views.InPhaseMask();
+			this.mCtlInSensorMaskVal = new bridelio.Views.InSensorMask();
 			this.mCtlTUSupVal = new bridelio.Views.TUPanel();
 			this.mCtlScrollPanel.SuspendLayout();
 			this.SuspendLayout();
@@ -60,10 +60,10 @@ namespace bridelio
 			this.mCtlScrollPanel.Controls.Add(this.mCtlTitleSttAndCtl);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlModeMask);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlModeMaskVal);
-			this.mCtlScrollPanel.Controls.Add(this.mCtlIn1Mask);
-			this.mCtlScrollPanel.Controls.Add(this.mCtlIn1MaskVal);
-			this.mCtlScrollPanel.Controls.Add(this.mCtlInMask);
-			this.mCtlScrollPanel.Controls.Add(this.mCtlInMaskVal);
+			this.mCtlScrollPanel.Controls.Add(this.mCtlInPhaseMask);
+			this.mCtlScrollPanel.Controls.Add(this.mCtlInPhaseMaskVal);
+			this.mCtlScrollPanel.Controls.Add(this.mCtlInSensorMask);
+			this.mCtlScrollPanel.Controls.Add(this.mCtlInSensorMaskVal);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlTUSup);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlTUSupVal);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlTitleShedule);
@@ -163,25 +163,25 @@ namespace bridelio
 			this.mCtlModeMask.Text = "Маска режимов управления";
 			this.mCtlModeMask.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// mCtlIn1Mask
+			// mCtlInPhaseMask
 			// 
-			this.mCtlIn1Mask.Font = new System.Drawing.Font("Arial Narrow", 12F);
-			this.mCtlIn1Mask.Location = new System.Drawing.Point(3, 323);
-			this.mCtlIn1Mask.Name = "mCtlIn1Mask";
-			this.mCtlIn1Mask.Size = new System.Drawing.Size(268, 24);
-			this.mCtlIn1Mask.TabIndex = 0;
-			this.mCtlIn1Mask.Text = "Маска анализа входов напряжения";
-			this.mCtlIn1Mask.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.mCtlInPhaseMask.Font = new System.Drawing.Font("Arial Narrow", 12F);
+			this.mCtlInPhaseMask.Location = new System.Drawing.Point(3, 323);
+			this.mCtlInPhaseMask.Name = "mCtlInPhaseMask";
+			this.mCtlInPhaseMask.Size = new System.Drawing.Size(268, 24);
+			this.mCtlInPhaseMask.TabIndex = 0;
+			this.mCtlInPhaseMask.Text = "Маска анализа входов напряжения";
+			this.mCtlInPhaseMask.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// mCtlInMask
+			// mCtlInSensorMask
 			// 
-			this.mCtlInMask.Font = new System.Drawing.Font("Arial Narrow", 12F);
-			this.mCtlInMask.Location = new System.Drawing.Point(3, 497);
-			this.mCtlInMask.Name = "mCtlInMask";
-			this.mCtlInMask.Size = new System.Drawing.Size(268, 24);
-			this.mCtlInMask.TabIndex = 0;
-			this.mCtlInMask.Text = "Маска дискретных датчиков";
-			this.mCtlInMask.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.mCtlInSensorMask.Font = new System.Drawing.Font("Arial Narrow", 12F);
+			this.mCtlInSensorMask.Location = new System.Drawing.Point(3, 497);
+			this.mCtlInSensorMask.Name = "mCtlInSensorMask";
+			this.mCtlInSensorMask.Size = new System.Drawing.Size(268, 24);
+			this.mCtlInSensorMask.TabIndex = 0;
+			this.mCtlInSensorMask.Text = "Маска дискретных датчиков";
+			this.mCtlInSensorMask.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// mCtlTUSup
 			// 
@@ -423,28 +423,28 @@ namespace bridelio
 			this.mCtlModeMaskVal.Size = new System.Drawing.Size(192, 112);
 			this.mCtlModeMaskVal.TabIndex = 3;
 			// 
-			// mCtlIn1MaskVal
+			// mCtlInPhaseMaskVal
 			// 
-			this.mCtlIn1MaskVal.ChangeAllow = true;
-			this.mCtlIn1MaskVal.Location = new System.Drawing.Point(7, 350);
-			this.mCtlIn1MaskVal.Name = "mCtlIn1MaskVal";
-			this.mCtlIn1MaskVal.Size = new System.Drawing.Size(300, 144);
-			this.mCtlIn1MaskVal.TabIndex = 4;
+			this.mCtlInPhaseMaskVal.ChangeAllow = true;
+			this.mCtlInPhaseMaskVal.Location = new System.Drawing.Point(7, 350);
+			this.mCtlInPhaseMaskVal.Name = "mCtlInPhaseMaskVal";
+			this.mCtlInPhaseMaskVal.Size = new System.Drawing.Size(300, 144);
+			this.mCtlInPhaseMaskVal.TabIndex = 4;
 			// 
-			// mCtlInMaskVal
+			// mCtlInSensorMaskVal
 			// 
-			this.mCtlInMaskVal.Allow = 0;
-			this.mCtlInMaskVal.ChangeAllow = true;
-			this.mCtlInMaskVal.Location = new System.Drawing.Point(7, 524);
-			this.mCtlInMaskVal.Name = "mCtlInMaskVal";
-			this.mCtlInMaskVal.Names = new string[] {
+			this.mCtlInSensorMaskVal.Allow = 0;
+			this.mCtlInSensorMaskVal.ChangeAllow = true;
+			this.mCtlInSensorMaskVal.Location = new System.Drawing.Point(7, 524);
+			this.mCtlInSensorMaskVal.Name = "mCtlInSensorMaskVal";
+			this.mCtlInSensorMaskVal.Names = new string[] {
 				"Охрана",
 				"Освещенность",
 				"",
 				""};
-			this.mCtlInMaskVal.Raise = 0;
-			this.mCtlInMaskVal.Size = new System.Drawing.Size(323, 129);
-			this.mCtlInMaskVal.TabIndex = 5;
+			this.mCtlInSensorMaskVal.Raise = 0;
+			this.mCtlInSensorMaskVal.Size = new System.Drawing.Size(323, 129);
+			this.mCtlInSensorMaskVal.TabIndex = 5;
 			// 
 			// mCtlTUSupVal
 			// 
@@ -489,10 +489,10 @@ namespace bridelio
 		private bridelio.Views.SerialConPanel mCtlConDeviceVal;
 		private System.Windows.Forms.Label mCtlConReserve;
 		private System.Windows.Forms.Label mCtlModeMask;
-		private bridelio.Views.InSensorMask mCtlInMaskVal;
-		private System.Windows.Forms.Label mCtlInMask;
-		private bridelio.Views.InPhaseMask mCtlIn1MaskVal;
-		private System.Windows.Forms.Label mCtlIn1Mask;
+		private bridelio.Views.InSensorMask mCtlInSensorMaskVal;
+		private System.Windows.Forms.Label mCtlInSensorMask;
+		private bridelio.Views.InPhaseMask mCtlInPhaseMaskVal;
+		private System.Windows.Forms.Label mCtlInPhaseMask;
 		private bridelio.Views.ControlModeMask mCtlModeMaskVal;
 		private System.Windows.Forms.Label mCtlChangeFw;
 		private System.Windows.Forms.Label mCtlFw;

@@ -37,20 +37,20 @@ namespace bridelio
 
 				mCtlModeMaskVal.Mask = value.ModeMask;
 
-				SensorCfg sensorCfg = value.In;
-				mCtlInMaskVal.Allow = sensorCfg.Allow;
-				mCtlInMaskVal.Raise = sensorCfg.Raise;
-				mCtlInMaskVal.Names = sensorCfg.Names;
+				SensorCfg sensorCfg = value.InSensor;
+				mCtlInSensorMaskVal.Allow = sensorCfg.Allow;
+				mCtlInSensorMaskVal.Raise = sensorCfg.Raise;
+				mCtlInSensorMaskVal.Names = sensorCfg.Names;
 				// The state is cleared because this dialog edits only configuration. Apply
 				// likewise stores State as 0.
-				mCtlInMaskVal.State = null;
+				mCtlInSensorMaskVal.State = null;
 
-				PhaseCfg pcfg = value.In1;
-				mCtlIn1MaskVal.SetMask(InPhaseMask.Mask.En, pcfg.En);
-				mCtlIn1MaskVal.SetMask(InPhaseMask.Mask.Ap, pcfg.Ap);
-				mCtlIn1MaskVal.SetMask(InPhaseMask.Mask.Bp, pcfg.Bp);
-				mCtlIn1MaskVal.SetMask(InPhaseMask.Mask.Cp, pcfg.Cp);
-				mCtlIn1MaskVal.SetMask(InPhaseMask.Mask.Fp, pcfg.Fp);
+				PhaseCfg pcfg = value.InPhase;
+				mCtlInPhaseMaskVal.SetMask(InPhaseMask.Mask.En, pcfg.En);
+				mCtlInPhaseMaskVal.SetMask(InPhaseMask.Mask.Ap, pcfg.Ap);
+				mCtlInPhaseMaskVal.SetMask(InPhaseMask.Mask.Bp, pcfg.Bp);
+				mCtlInPhaseMaskVal.SetMask(InPhaseMask.Mask.Cp, pcfg.Cp);
+				mCtlInPhaseMaskVal.SetMask(InPhaseMask.Mask.Fp, pcfg.Fp);
 				
 				TUSupCfg tusupCfg = value.TUSup;
 				mCtlTUSupVal.Tmin = tusupCfg.Tmin;
@@ -219,19 +219,19 @@ namespace bridelio
 			mGroupNode.ModeMask = mCtlModeMaskVal.Mask;
 
 			SensorCfg sensorCfg = default(SensorCfg);
-			sensorCfg.Allow = (byte)mCtlInMaskVal.Allow;
-			sensorCfg.Raise = (byte)mCtlInMaskVal.Raise;
-			sensorCfg.Names = mCtlInMaskVal.Names;
+			sensorCfg.Allow = (byte)mCtlInSensorMaskVal.Allow;
+			sensorCfg.Raise = (byte)mCtlInSensorMaskVal.Raise;
+			sensorCfg.Names = mCtlInSensorMaskVal.Names;
 			sensorCfg.State = 0;
-			mGroupNode.In = sensorCfg;
+			mGroupNode.InSensor = sensorCfg;
 
 			PhaseCfg pcfg = default(PhaseCfg);
-			pcfg.En = mCtlIn1MaskVal.GetMask(InPhaseMask.Mask.En);
-			pcfg.Ap = mCtlIn1MaskVal.GetMask(InPhaseMask.Mask.Ap);
-			pcfg.Bp = mCtlIn1MaskVal.GetMask(InPhaseMask.Mask.Bp);
-			pcfg.Cp = mCtlIn1MaskVal.GetMask(InPhaseMask.Mask.Cp);
-			pcfg.Fp = mCtlIn1MaskVal.GetMask(InPhaseMask.Mask.Fp);
-			mGroupNode.In1 = pcfg;
+			pcfg.En = mCtlInPhaseMaskVal.GetMask(InPhaseMask.Mask.En);
+			pcfg.Ap = mCtlInPhaseMaskVal.GetMask(InPhaseMask.Mask.Ap);
+			pcfg.Bp = mCtlInPhaseMaskVal.GetMask(InPhaseMask.Mask.Bp);
+			pcfg.Cp = mCtlInPhaseMaskVal.GetMask(InPhaseMask.Mask.Cp);
+			pcfg.Fp = mCtlInPhaseMaskVal.GetMask(InPhaseMask.Mask.Fp);
+			mGroupNode.InPhase = pcfg;
 
 			TUSupCfg tusupCfg = default(TUSupCfg);
 			tusupCfg.Tmin = mCtlTUSupVal.Tmin;

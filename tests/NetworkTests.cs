@@ -21,8 +21,8 @@ public class NetworkTests
     // TreeView as in the program.
     static MclTreeNode Node(int port)
     {
-        var group = new GroupTreeNode { In1 = new PhaseCfg { En = 0x0F }, ModeMask = 3 };
-        group.In = new SensorCfg { Allow = 1, Raise = 1, Names = new string[4] };
+        var group = new GroupTreeNode { InPhase = new PhaseCfg { En = 0x0F }, ModeMask = 3 };
+        group.InSensor = new SensorCfg { Allow = 1, Raise = 1, Names = new string[4] };
         var mcl = new MclTreeNode { Latitude = 55.4506, Longitude = 37.3704 };
         mcl.ConSoft = new ConEthCfg { Ip = BitConverter.ToInt32(IPAddress.Loopback.GetAddressBytes(), 0), Port = (ushort)port };
         group.Nodes.Add(mcl);

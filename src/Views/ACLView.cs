@@ -342,9 +342,9 @@ namespace bridelio.Views
                     {
                         Shedule shd = Shedule.FromFile(dlg.FileName);
                         // A schedule is assigned only if its allowed modes and outputs match the
-                        // group's ModeMask and In1.En exactly. If they differ, the previous name
+                        // group's ModeMask and InPhase.En exactly. If they differ, the previous name
                         // is kept and a warning is shown.
-                        if (shd.MngAllow == node.ModeMask && shd.OutAllow == node.In1.En)
+                        if (shd.MngAllow == node.ModeMask && shd.OutAllow == node.InPhase.En)
                         {
                             node.SheduleName = Path.GetFileNameWithoutExtension(dlg.FileName);
                         }
@@ -376,7 +376,7 @@ namespace bridelio.Views
                     // passed over without any message.
                     string path = Application.StartupPath + "\\shedule\\" + node.SheduleName + ".shd";
                     Shedule shd = Shedule.FromFile(path);
-                    if ((shd.MngAllow != node.ModeMask) || (shd.OutAllow != node.In1.En))
+                    if ((shd.MngAllow != node.ModeMask) || (shd.OutAllow != node.InPhase.En))
                         MessageBox.Show(ACLView.WarningText, "Предупреждение", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 catch (Exception)

@@ -148,8 +148,8 @@ namespace bridelio.Views
         diagState.CFrame.OutState, diagState.CFrame.InState);
 
       mCtlSensorVal.Allow = diagState.CFrame.SensorAllow;
-      mCtlSensorVal.Raise = group.In.Raise;
-      mCtlSensorVal.Names = group.In.Names;
+      mCtlSensorVal.Raise = group.InSensor.Raise;
+      mCtlSensorVal.Names = group.InSensor.Names;
       mCtlSensorVal.State = diagState.SState;
 
       mCtlTUVal.Tmin = diagState.CFrame.Tmin;

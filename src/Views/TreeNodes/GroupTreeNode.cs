@@ -36,12 +36,12 @@ namespace bridelio.Views.TreeNodes
             }
         }
 
-        public SensorCfg In
+        public SensorCfg InSensor
         {
             get { return mInSensor; }
             set { mInSensor = value; }
         }
-        public PhaseCfg In1
+        public PhaseCfg InPhase
         {
             get { return mInPhase; }
             set
@@ -111,10 +111,10 @@ namespace bridelio.Views.TreeNodes
             // The setter masks this to 1 and checks ManualMode, so the value depends on the Nodes
             // collection already existing.
             ModeMask = 1;
-            In = SensorCfg.Default;
-            // The In1 setter reads mInPhase.En. PhaseCfg.Default is assigned before any children
+            InSensor = SensorCfg.Default;
+            // The InPhase setter reads mInPhase.En. PhaseCfg.Default is assigned before any children
             // exist, so no child is touched.
-            In1 = PhaseCfg.Default;
+            InPhase = PhaseCfg.Default;
             TUSup = TUSupCfg.Default;
             TZone = 30;
             AutoModeTo = 0xFF;
@@ -157,13 +157,13 @@ namespace bridelio.Views.TreeNodes
                 ControlFrame res = new ControlFrame();
                 // AdminMode shifts a single bit right. An AdminMode of 0 gives 8, and 1 gives 4.
                 res.SoftMode = (byte)(8 >> (int)AppModel.Instance.AdminMode);
-                res.OutAllow = In1.En;
+                res.OutAllow = InPhase.En;
                 res.MngAllow = ModeMask;
-                res.InConformityA = In1.Ap;
-                res.InConformityB = In1.Bp;
-                res.InConformityC = In1.Cp;
-                res.InConformityF = In1.Fp;
-                res.SensorAllow = In.Allow;
+                res.InConformityA = InPhase.Ap;
+                res.InConformityB = InPhase.Bp;
+                res.InConformityC = InPhase.Cp;
+                res.InConformityF = InPhase.Fp;
+                res.SensorAllow = InSensor.Allow;
                 res.Tmin = TUSup.Tmin;
                 res.Tmax = TUSup.Tmax;
                 res.Umin = TUSup.Umin;
@@ -182,7 +182,7 @@ namespace bridelio.Views.TreeNodes
             set
             {
                 ModeMask = value.MngAllow;
-                In1 = new PhaseCfg
+                InPhase = new PhaseCfg
                 {
                     En = value.OutAllow,
                     Ap = value.InConformityA,
@@ -191,9 +191,9 @@ namespace bridelio.Views.TreeNodes
                     Fp = value.InConformityF
                 };
                 // SensorCfg is copied, modified and reassigned so that only Allow changes.
-                SensorCfg sens = In;
+                SensorCfg sens = InSensor;
                 sens.Allow = value.SensorAllow;
-                In = sens;
+                InSensor = sens;
                 ConDevice = value.DevCon;
                 AutoModeTo = value.RemCtlTo;
                 FwUpdeteTo = value.UpFwTo;
@@ -240,7 +240,7 @@ namespace bridelio.Views.TreeNodes
 
         protected override void OnChildChangePhaseState(XTreeNode node, int phase)
         {//Обновляем состояние фазы родителя на основе состояний детей
-            // The flag is set while In1 rewrites the children, so the burst of child events they
+            // The flag is set while InPhase rewrites the children, so the burst of child events they
             // raise is dropped.
             if (!OnChildChangePhaseStateEnabled)
                 return;
@@ -414,8 +414,8 @@ namespace bridelio.Views.TreeNodes
             writer.WriteString(ModeMask.ToString("X2"));
             writer.WriteEndElement();
 
-            writer.WriteStartElement("in"); In.WriteXml(writer); writer.WriteEndElement();
-            writer.WriteStartElement("in1"); In1.WriteXml(writer); writer.WriteEndElement();
+            writer.WriteStartElement("in"); InSensor.WriteXml(writer); writer.WriteEndElement();
+            writer.WriteStartElement("in1"); InPhase.WriteXml(writer); writer.WriteEndElement();
             writer.WriteStartElement("tuSup"); TUSup.WriteXml(writer); writer.WriteEndElement();
             writer.WriteStartElement("tZone"); writer.WriteString(TZone.ToString()); writer.WriteEndElement();
             writer.WriteStartElement("autoModeTo"); writer.WriteString(AutoModeTo.ToString()); writer.WriteEndElement();
@@ -457,12 +457,12 @@ namespace bridelio.Views.TreeNodes
                     case "in":
                         var sens = SensorCfg.Default;
                         sens.LoadXml(child);
-                        In = sens;
+                        InSensor = sens;
                         break;
                     case "in1":
                         var cfg = PhaseCfg.Default;
                         cfg.LoadXml(child.InnerText);
-                        In1 = cfg;
+                        InPhase = cfg;
                         break;
                     case "tuSup":
                         var sup = TUSup;

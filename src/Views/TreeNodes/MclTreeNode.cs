@@ -126,10 +126,10 @@ namespace bridelio.Views.TreeNodes
             if (Parent != null && Parent is GroupTreeNode)
             {
                 GroupTreeNode group = (GroupTreeNode)Parent;
-                int en = group.In1.En;
+                int en = group.InPhase.En;
                 for (int i = 0; i < 4; i++)
                 {
-                    // Bit i of the group's In1.En marks phase i as used. A used phase starts in
+                    // Bit i of the group's InPhase.En marks phase i as used. A used phase starts in
                     // state 3, which makes PhaseState return -1 until a reply from the controller
                     // sets its real state.
                     this.SetPhaseState(i, (en & (1 << i)) != 0 ? 3 : 0);
@@ -345,14 +345,14 @@ namespace bridelio.Views.TreeNodes
             //Ошибки контроля состояний датчиков
             for (int i = 0; i < 4; i++)
             {
-                // Only sensors whose bit is set in the group's In.Allow are updated. The other
+                // Only sensors whose bit is set in the group's InSensor.Allow are updated. The other
                 // sensors keep their previous state.
-                if (((grp.In.Allow >> i) & 1) != 0)
+                if (((grp.InSensor.Allow >> i) & 1) != 0)
                 {
                     // This value is overwritten on the next line, so only the comparison with the
                     // Raise bit is kept.
                     mDiagState.SState[i].State = (((frame.Sensor0to1 | frame.Sensor1to0) >> i) & 1) == 1;
-                    mDiagState.SState[i].State = ((frame.SensorState >> i) & 1) == ((grp.In.Raise >> i) & 1);
+                    mDiagState.SState[i].State = ((frame.SensorState >> i) & 1) == ((grp.InSensor.Raise >> i) & 1);
                     if (i == 0)
                         this.SetGuardState(mDiagState.SState[i].State ? 1 : 0);
                 }
@@ -362,9 +362,9 @@ namespace bridelio.Views.TreeNodes
             for (int i = 0; i < 4; i++)
             {
                 int phaseState = 0;
-                // Phases not enabled in In1.En are reported as 0. Their back color is left as it
+                // Phases not enabled in InPhase.En are reported as 0. Their back color is left as it
                 // was.
-                if (((grp.In1.En & (1 << i))) != 0)
+                if (((grp.InPhase.En & (1 << i))) != 0)
                 {
                     phaseState = ((frame.OutState & (1 << i)) != 0 ? 2 : 1);
                     // The Column cast relies on phase columns 0 to 3 lining up with phases A, B,
