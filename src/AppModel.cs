@@ -126,7 +126,7 @@ namespace bridelio
         /// Заголовок 12 байт: версия (2 байта: сотни, остаток), длина образа
         /// (4 байта, старший байт первым), 6 нулевых байт.
         /// </summary>
-        public static int GetFwVesion(string file)
+        public static int GetFwVersion(string file)
         {
             byte[] head = new byte[12];
             long length;
@@ -151,7 +151,7 @@ namespace bridelio
             if (!Directory.Exists(dir))
                 return null;
             foreach (string file in Directory.GetFiles(dir))
-                if (GetFwVesion(file) == version)
+                if (GetFwVersion(file) == version)
                     return file;
             return null;
         }

@@ -27,9 +27,9 @@ namespace bridelio
 			this.mCtlToAutoModeTo = new System.Windows.Forms.Label();
 			this.mCtlToAutoModeToVal = new System.Windows.Forms.TextBox();
 			this.mCtlToAutoModeToDim = new System.Windows.Forms.Label();
-			this.mCtlFwUpdeteTo = new System.Windows.Forms.Label();
-			this.mCtlFwUpdeteToVal = new System.Windows.Forms.TextBox();
-			this.mCtlFwUpdeteToDim = new System.Windows.Forms.Label();
+			this.mCtlFwUpdateTo = new System.Windows.Forms.Label();
+			this.mCtlFwUpdateToVal = new System.Windows.Forms.TextBox();
+			this.mCtlFwUpdateToDim = new System.Windows.Forms.Label();
 			this.mCtlTitleFactory = new System.Windows.Forms.Label();
 			this.mCtlFw = new System.Windows.Forms.Label();
 			this.mCtlFwVal = new System.Windows.Forms.Label();
@@ -74,9 +74,9 @@ namespace bridelio
 			this.mCtlScrollPanel.Controls.Add(this.mCtlToAutoModeTo);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlToAutoModeToVal);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlToAutoModeToDim);
-			this.mCtlScrollPanel.Controls.Add(this.mCtlFwUpdeteTo);
-			this.mCtlScrollPanel.Controls.Add(this.mCtlFwUpdeteToVal);
-			this.mCtlScrollPanel.Controls.Add(this.mCtlFwUpdeteToDim);
+			this.mCtlScrollPanel.Controls.Add(this.mCtlFwUpdateTo);
+			this.mCtlScrollPanel.Controls.Add(this.mCtlFwUpdateToVal);
+			this.mCtlScrollPanel.Controls.Add(this.mCtlFwUpdateToDim);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlTitleFactory);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlFw);
 			this.mCtlScrollPanel.Controls.Add(this.mCtlFwVal);
@@ -293,41 +293,41 @@ namespace bridelio
 			this.mCtlToAutoModeToDim.Text = "мин.";
 			this.mCtlToAutoModeToDim.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// mCtlFwUpdeteTo
+			// mCtlFwUpdateTo
 			// 
-			this.mCtlFwUpdeteTo.Font = new System.Drawing.Font("Arial Narrow", 12F);
-			this.mCtlFwUpdeteTo.Location = new System.Drawing.Point(4, 902);
-			this.mCtlFwUpdeteTo.Name = "mCtlFwUpdeteTo";
-			this.mCtlFwUpdeteTo.Size = new System.Drawing.Size(268, 24);
-			this.mCtlFwUpdeteTo.TabIndex = 0;
-			this.mCtlFwUpdeteTo.Text = "Таймаут сброса режима обновления ПО";
-			this.mCtlFwUpdeteTo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.mCtlFwUpdateTo.Font = new System.Drawing.Font("Arial Narrow", 12F);
+			this.mCtlFwUpdateTo.Location = new System.Drawing.Point(4, 902);
+			this.mCtlFwUpdateTo.Name = "mCtlFwUpdateTo";
+			this.mCtlFwUpdateTo.Size = new System.Drawing.Size(268, 24);
+			this.mCtlFwUpdateTo.TabIndex = 0;
+			this.mCtlFwUpdateTo.Text = "Таймаут сброса режима обновления ПО";
+			this.mCtlFwUpdateTo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// mCtlFwUpdeteToVal
+			// mCtlFwUpdateToVal
 			// 
-			this.mCtlFwUpdeteToVal.BackColor = System.Drawing.Color.White;
-			this.mCtlFwUpdeteToVal.BorderStyle = System.Windows.Forms.BorderStyle.None;
-			this.mCtlFwUpdeteToVal.Font = new System.Drawing.Font("Arial Narrow", 12F);
-			this.mCtlFwUpdeteToVal.Location = new System.Drawing.Point(278, 904);
-			this.mCtlFwUpdeteToVal.MaxLength = 3;
-			this.mCtlFwUpdeteToVal.Name = "mCtlFwUpdeteToVal";
-			this.mCtlFwUpdeteToVal.ShortcutsEnabled = false;
-			this.mCtlFwUpdeteToVal.Size = new System.Drawing.Size(30, 19);
-			this.mCtlFwUpdeteToVal.TabIndex = 9;
-			this.mCtlFwUpdeteToVal.Text = "1";
-			this.mCtlFwUpdeteToVal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-			this.mCtlFwUpdeteToVal.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mCtlValueEdit_KeyDown);
-			this.mCtlFwUpdeteToVal.Leave += new System.EventHandler(this.mCtlValueEdit_Leave);
+			this.mCtlFwUpdateToVal.BackColor = System.Drawing.Color.White;
+			this.mCtlFwUpdateToVal.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			this.mCtlFwUpdateToVal.Font = new System.Drawing.Font("Arial Narrow", 12F);
+			this.mCtlFwUpdateToVal.Location = new System.Drawing.Point(278, 904);
+			this.mCtlFwUpdateToVal.MaxLength = 3;
+			this.mCtlFwUpdateToVal.Name = "mCtlFwUpdateToVal";
+			this.mCtlFwUpdateToVal.ShortcutsEnabled = false;
+			this.mCtlFwUpdateToVal.Size = new System.Drawing.Size(30, 19);
+			this.mCtlFwUpdateToVal.TabIndex = 9;
+			this.mCtlFwUpdateToVal.Text = "1";
+			this.mCtlFwUpdateToVal.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.mCtlFwUpdateToVal.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mCtlValueEdit_KeyDown);
+			this.mCtlFwUpdateToVal.Leave += new System.EventHandler(this.mCtlValueEdit_Leave);
 			// 
-			// mCtlFwUpdeteToDim
+			// mCtlFwUpdateToDim
 			// 
-			this.mCtlFwUpdeteToDim.Font = new System.Drawing.Font("Arial Narrow", 12F);
-			this.mCtlFwUpdeteToDim.Location = new System.Drawing.Point(314, 902);
-			this.mCtlFwUpdeteToDim.Name = "mCtlFwUpdeteToDim";
-			this.mCtlFwUpdeteToDim.Size = new System.Drawing.Size(36, 24);
-			this.mCtlFwUpdeteToDim.TabIndex = 0;
-			this.mCtlFwUpdeteToDim.Text = "мин.";
-			this.mCtlFwUpdeteToDim.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.mCtlFwUpdateToDim.Font = new System.Drawing.Font("Arial Narrow", 12F);
+			this.mCtlFwUpdateToDim.Location = new System.Drawing.Point(314, 902);
+			this.mCtlFwUpdateToDim.Name = "mCtlFwUpdateToDim";
+			this.mCtlFwUpdateToDim.Size = new System.Drawing.Size(36, 24);
+			this.mCtlFwUpdateToDim.TabIndex = 0;
+			this.mCtlFwUpdateToDim.Text = "мин.";
+			this.mCtlFwUpdateToDim.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// mCtlTitleFactory
 			// 
@@ -497,7 +497,7 @@ namespace bridelio
 		private System.Windows.Forms.Label mCtlChangeFw;
 		private System.Windows.Forms.Label mCtlFw;
 		private System.Windows.Forms.Label mCtlTitleFactory;
-		private System.Windows.Forms.Label mCtlFwUpdeteTo;
+		private System.Windows.Forms.Label mCtlFwUpdateTo;
 		private System.Windows.Forms.Label mCtlToAutoModeTo;
 		private System.Windows.Forms.Label mCtlTitleLink;
 		private System.Windows.Forms.Label mCtlSWinSumSw;
@@ -506,12 +506,12 @@ namespace bridelio
 		private bridelio.Views.TUPanel mCtlTUSupVal;
 		private System.Windows.Forms.Label mCtlTUSup;
 		private System.Windows.Forms.Label mCtlFwVal;
-		private System.Windows.Forms.Label mCtlFwUpdeteToDim;
+		private System.Windows.Forms.Label mCtlFwUpdateToDim;
 		private System.Windows.Forms.TextBox mCtlGroupNameVal;
 		private System.Windows.Forms.Label mCtlToAutoModeToDim;
 		private System.Windows.Forms.TextBox mCtlTZoneVal;
 		private System.Windows.Forms.TextBox mCtlToAutoModeToVal;
-		private System.Windows.Forms.TextBox mCtlFwUpdeteToVal;
+		private System.Windows.Forms.TextBox mCtlFwUpdateToVal;
 		private System.Windows.Forms.Button mCtlApply;
 	}
 }

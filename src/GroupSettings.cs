@@ -67,7 +67,7 @@ namespace bridelio
 					(Math.Abs(tzone) / 60 * 100 + Math.Abs(tzone) % 60));
 
 				AutoModeTo = value.AutoModeTo;
-				FwUpdeteTo = value.FwUpdeteTo;
+				FwUpdateTo = value.FwUpdateTo;
 
 				mCtlFwVal.Text = value.FwVersStr;
 			}
@@ -128,8 +128,8 @@ namespace bridelio
 			else if (sender == mCtlToAutoModeToVal)
 				AutoModeTo = AutoModeTo;
 
-			else if (sender == mCtlFwUpdeteToVal)
-				FwUpdeteTo = FwUpdeteTo;
+			else if (sender == mCtlFwUpdateToVal)
+				FwUpdateTo = FwUpdateTo;
 		}
 
 		/// <summary>
@@ -191,20 +191,20 @@ namespace bridelio
 		/// <summary>
 		/// Получить/задать таймаут сброса режима обновления ПО
 		/// </summary>
-		private byte FwUpdeteTo
+		private byte FwUpdateTo
 		{
 			get
 			{
 				byte val;
 				// This follows the same rule as AutoModeTo: unparsable text gives 255 and 0 gives
 				// 1.
-				if (!Byte.TryParse(mCtlFwUpdeteToVal.Text, out val)) val = 0xff;
+				if (!Byte.TryParse(mCtlFwUpdateToVal.Text, out val)) val = 0xff;
 				if (val == 0) val = 0x01;
 				return val;
 			}
 			set
 			{
-				mCtlFwUpdeteToVal.Text = value.ToString();
+				mCtlFwUpdateToVal.Text = value.ToString();
 			}
 		}
 
@@ -247,7 +247,7 @@ namespace bridelio
 				(Math.Abs(tzone) / 100 * 10 + (Math.Abs(tzone) % 100 >= 30 ? 5 : 0)));
 			
 			mGroupNode.AutoModeTo = AutoModeTo;
-			mGroupNode.FwUpdeteTo = FwUpdeteTo;
+			mGroupNode.FwUpdateTo = FwUpdateTo;
 			mGroupNode.FwVersStr = mCtlFwVal.Text;
 
 			// Setting DialogResult to OK tells the caller that mGroupNode now holds the edited
@@ -272,7 +272,7 @@ namespace bridelio
 			{
 				// A result of -1 means the file is not a firmware file, and the shown version is
 				// left unchanged.
-				int version = AppModel.GetFwVesion(dlg.FileName);
+				int version = AppModel.GetFwVersion(dlg.FileName);
 				if (version == -1)
 				{
 					MessageBox.Show(@"Не является файлом прошивки");

@@ -115,9 +115,9 @@ public class AppModelTests
             File.WriteAllBytes("firmware/b.bin", new byte[] { 1, 3, 0, 0, 0, 9, 0, 0, 0, 0, 0, 0 });
             File.WriteAllBytes("firmware/c.bin", new byte[5]);
 
-            Assert.Equal(102, AppModel.GetFwVesion("firmware/a.bin"));
-            Assert.Equal(-1, AppModel.GetFwVesion("firmware/b.bin"));
-            Assert.Equal(-1, AppModel.GetFwVesion("firmware/c.bin"));
+            Assert.Equal(102, AppModel.GetFwVersion("firmware/a.bin"));
+            Assert.Equal(-1, AppModel.GetFwVersion("firmware/b.bin"));
+            Assert.Equal(-1, AppModel.GetFwVersion("firmware/c.bin"));
             Assert.EndsWith("a.bin", AppModel.GetFwFileName(102));
             Assert.Null(AppModel.GetFwFileName(103));
         }

@@ -34,7 +34,7 @@ namespace bridelio.Views
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ChangeStateForm));
       this.mCtlEnable = new System.Windows.Forms.Button();
-      this.mCtlDisabel = new System.Windows.Forms.Button();
+      this.mCtlDisable = new System.Windows.Forms.Button();
       this.mCtlAbort = new System.Windows.Forms.PictureBox();
       ((System.ComponentModel.ISupportInitialize)(this.mCtlAbort)).BeginInit();
       this.SuspendLayout();
@@ -57,23 +57,23 @@ namespace bridelio.Views
       this.mCtlEnable.UseVisualStyleBackColor = false;
       this.mCtlEnable.Click += new System.EventHandler(this.mCtlChoice_Click);
       // 
-      // mCtlDisabel
+      // mCtlDisable
       // 
-      this.mCtlDisabel.FlatAppearance.BorderSize = 0;
-      this.mCtlDisabel.FlatAppearance.CheckedBackColor = System.Drawing.Color.Silver;
-      this.mCtlDisabel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-      this.mCtlDisabel.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-      this.mCtlDisabel.Image = ((System.Drawing.Image)(resources.GetObject("mCtlDisabel.Image")));
-      this.mCtlDisabel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      this.mCtlDisabel.Location = new System.Drawing.Point(122, 0);
-      this.mCtlDisabel.Margin = new System.Windows.Forms.Padding(0);
-      this.mCtlDisabel.Name = "mCtlDisabel";
-      this.mCtlDisabel.Size = new System.Drawing.Size(131, 38);
-      this.mCtlDisabel.TabIndex = 3;
-      this.mCtlDisabel.Text = "Выключить";
-      this.mCtlDisabel.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
-      this.mCtlDisabel.UseVisualStyleBackColor = false;
-      this.mCtlDisabel.Click += new System.EventHandler(this.mCtlChoice_Click);
+      this.mCtlDisable.FlatAppearance.BorderSize = 0;
+      this.mCtlDisable.FlatAppearance.CheckedBackColor = System.Drawing.Color.Silver;
+      this.mCtlDisable.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+      this.mCtlDisable.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+      this.mCtlDisable.Image = ((System.Drawing.Image)(resources.GetObject("mCtlDisable.Image")));
+      this.mCtlDisable.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+      this.mCtlDisable.Location = new System.Drawing.Point(122, 0);
+      this.mCtlDisable.Margin = new System.Windows.Forms.Padding(0);
+      this.mCtlDisable.Name = "mCtlDisable";
+      this.mCtlDisable.Size = new System.Drawing.Size(131, 38);
+      this.mCtlDisable.TabIndex = 3;
+      this.mCtlDisable.Text = "Выключить";
+      this.mCtlDisable.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
+      this.mCtlDisable.UseVisualStyleBackColor = false;
+      this.mCtlDisable.Click += new System.EventHandler(this.mCtlChoice_Click);
       // 
       // mCtlAbort
       // 
@@ -93,7 +93,7 @@ namespace bridelio.Views
       this.BackColor = System.Drawing.SystemColors.ButtonFace;
       this.ClientSize = new System.Drawing.Size(285, 41);
       this.Controls.Add(this.mCtlAbort);
-      this.Controls.Add(this.mCtlDisabel);
+      this.Controls.Add(this.mCtlDisable);
       this.Controls.Add(this.mCtlEnable);
       this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
       this.Name = "ChangeStateForm";
@@ -107,7 +107,7 @@ namespace bridelio.Views
     #endregion
 
     private Button mCtlEnable;
-    private Button mCtlDisabel;
+    private Button mCtlDisable;
     private PictureBox mCtlAbort;
   }
 }

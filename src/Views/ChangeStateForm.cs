@@ -11,7 +11,7 @@ namespace bridelio.Views
     }
 
     /// <summary>
-    /// 0 - Disabel, 1 - Enable, 2 - Abort
+    /// 0 - Disable, 1 - Enable, 2 - Abort
     /// </summary>
     public int Choice{get{return mChoice;}}
     private int mChoice = 2; //Abort
@@ -21,7 +21,7 @@ namespace bridelio.Views
     /// </summary>
     private void mCtlChoice_Click(object sender, EventArgs e)
     {
-      if (mCtlDisabel == sender)
+      if (mCtlDisable == sender)
         mChoice = 0;
       else if (mCtlEnable == sender)
         mChoice = 1;

@@ -76,7 +76,7 @@ namespace bridelio.Views
 
       if (group.TZone != diagState.CFrame.TZone ||
         Math.Abs((diagState.CFrame.Time - DateTime.UtcNow.Add(AppModel.Offset)).TotalMinutes) > 3) return true;
-      if (group.AutoModeTo != diagState.CFrame.RemCtlTo || group.FwUpdeteTo != diagState.CFrame.UpFwTo) return true;
+      if (group.AutoModeTo != diagState.CFrame.RemCtlTo || group.FwUpdateTo != diagState.CFrame.UpFwTo) return true;
 
       return false;
     }
@@ -178,8 +178,8 @@ namespace bridelio.Views
 
       mCtlAutoModeTo.Text = diagState.CFrame.RemCtlTo.ToString();
       mCtlAutoModeTo.BackColor = group.AutoModeTo != diagState.CFrame.RemCtlTo ? Color.Red : BackColor;
-      mCtlFwUpdeteTo.Text = diagState.CFrame.UpFwTo.ToString();
-      mCtlFwUpdeteTo.BackColor = group.FwUpdeteTo != diagState.CFrame.UpFwTo ? Color.Red : BackColor;
+      mCtlFwUpdateTo.Text = diagState.CFrame.UpFwTo.ToString();
+      mCtlFwUpdateTo.BackColor = group.FwUpdateTo != diagState.CFrame.UpFwTo ? Color.Red : BackColor;
 
       mCtlComConVal.Text = diagState.CFrame.ComCon.ToString();
       mCtlComConVal.BackColor = mMcl.ConMclCom != diagState.CFrame.ComCon ? Color.Red : BackColor;
@@ -246,7 +246,7 @@ namespace bridelio.Views
     private Label mCtlLongitude;
     private Label mCtlTimeVal2;
     private Label mCtlTimeVal1;
-    private Label mCtlFwUpdeteTo;
+    private Label mCtlFwUpdateTo;
     private Label mCtlAutoModeTo;
     private Label mCtlSoftVersionVal;
     private Label mCtlHardVersionVal;
@@ -289,7 +289,7 @@ namespace bridelio.Views
 			this.mCtlLongitude = new System.Windows.Forms.Label();
 			this.mCtlTimeVal1 = new System.Windows.Forms.Label();
 			this.mCtlTimeVal2 = new System.Windows.Forms.Label();
-			this.mCtlFwUpdeteTo = new System.Windows.Forms.Label();
+			this.mCtlFwUpdateTo = new System.Windows.Forms.Label();
 			this.mCtlAutoModeTo = new System.Windows.Forms.Label();
 			this.mCtlSoftVersionVal = new System.Windows.Forms.Label();
 			this.mCtlHardVersionVal = new System.Windows.Forms.Label();
@@ -441,7 +441,7 @@ namespace bridelio.Views
 			this.mCtlPanel.Controls.Add(this.mCtlSerialNumber);
 			this.mCtlPanel.Controls.Add(this.mCtlEmbodiment);
 			this.mCtlPanel.Controls.Add(this.mCtlComCon);
-			this.mCtlPanel.Controls.Add(this.mCtlFwUpdeteTo);
+			this.mCtlPanel.Controls.Add(this.mCtlFwUpdateTo);
 			this.mCtlPanel.Controls.Add(this.mCtlAutoModeTo);
 			this.mCtlPanel.Controls.Add(this.mCtlTimeVal2);
 			this.mCtlPanel.Controls.Add(this.mCtlTimeVal1);
@@ -549,18 +549,18 @@ namespace bridelio.Views
 			this.mCtlTimeVal2.TabIndex = 0;
 			this.mCtlTimeVal2.Text = "HH:mm";
 			// 
-			// mCtlFwUpdeteTo
+			// mCtlFwUpdateTo
 			// 
-			this.mCtlFwUpdeteTo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.mCtlFwUpdateTo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-			this.mCtlFwUpdeteTo.AutoSize = true;
-			this.mCtlFwUpdeteTo.Font = new System.Drawing.Font("Arial Narrow", 12F);
-			this.mCtlFwUpdeteTo.Location = new System.Drawing.Point(179, 853);
-			this.mCtlFwUpdeteTo.Name = "mCtlFwUpdeteTo";
-			this.mCtlFwUpdeteTo.Size = new System.Drawing.Size(65, 20);
-			this.mCtlFwUpdeteTo.TabIndex = 6;
-			this.mCtlFwUpdeteTo.Text = "fwUpdete";
-			this.mCtlFwUpdeteTo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+			this.mCtlFwUpdateTo.AutoSize = true;
+			this.mCtlFwUpdateTo.Font = new System.Drawing.Font("Arial Narrow", 12F);
+			this.mCtlFwUpdateTo.Location = new System.Drawing.Point(179, 853);
+			this.mCtlFwUpdateTo.Name = "mCtlFwUpdateTo";
+			this.mCtlFwUpdateTo.Size = new System.Drawing.Size(65, 20);
+			this.mCtlFwUpdateTo.TabIndex = 6;
+			this.mCtlFwUpdateTo.Text = "fwUpdete";
+			this.mCtlFwUpdateTo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
 			// mCtlAutoModeTo
 			// 

@@ -18,7 +18,7 @@ namespace bridelio.Views.TreeNodes
         private PhaseCfg mInPhase;
         private TUSupCfg mTUSup;
         private short mTZone; //задержка для зоны поддержания
-        private byte mAutoModeTo, mFwUpdeteTo;
+        private byte mAutoModeTo, mFwUpdateTo;
         private ushort mFwVers;
         private string mSheduleName;
         public ConComCfg ConDevice { get { return mConDevice; } set { mConDevice = value; } }
@@ -74,7 +74,7 @@ namespace bridelio.Views.TreeNodes
             set { mTZone = value; }
         }
         public byte AutoModeTo { get => mAutoModeTo; set => mAutoModeTo = value; }
-        public byte FwUpdeteTo { get => mFwUpdeteTo; set => mFwUpdeteTo = value; }
+        public byte FwUpdateTo { get => mFwUpdateTo; set => mFwUpdateTo = value; }
         public ushort FwVers { get => mFwVers; set => mFwVers = value; }
         public string FwVersStr
         {
@@ -118,7 +118,7 @@ namespace bridelio.Views.TreeNodes
             TUSup = TUSupCfg.Default;
             TZone = 30;
             AutoModeTo = 0xFF;
-            FwUpdeteTo = 0xFF;
+            FwUpdateTo = 0xFF;
             FwVers = 0;
             SheduleName = "";
         }
@@ -171,7 +171,7 @@ namespace bridelio.Views.TreeNodes
                 res.DevCon = ConDevice;
                 res.ResCon = ConReserve;
                 res.RemCtlTo = AutoModeTo;
-                res.UpFwTo = FwUpdeteTo;
+                res.UpFwTo = FwUpdateTo;
                 res.TimeOff = 0;
                 res.TZone = TZone;
                 res.SheduleName = SheduleName;
@@ -196,7 +196,7 @@ namespace bridelio.Views.TreeNodes
                 InSensor = sens;
                 ConDevice = value.DevCon;
                 AutoModeTo = value.RemCtlTo;
-                FwUpdeteTo = value.UpFwTo;
+                FwUpdateTo = value.UpFwTo;
                 TZone = value.TZone;
                 SheduleName = value.SheduleName;
             }
@@ -419,7 +419,7 @@ namespace bridelio.Views.TreeNodes
             writer.WriteStartElement("tuSup"); TUSup.WriteXml(writer); writer.WriteEndElement();
             writer.WriteStartElement("tZone"); writer.WriteString(TZone.ToString()); writer.WriteEndElement();
             writer.WriteStartElement("autoModeTo"); writer.WriteString(AutoModeTo.ToString()); writer.WriteEndElement();
-            writer.WriteStartElement("fwUpdeteTo"); writer.WriteString(FwUpdeteTo.ToString()); writer.WriteEndElement();
+            writer.WriteStartElement("fwUpdeteTo"); writer.WriteString(FwUpdateTo.ToString()); writer.WriteEndElement();
             writer.WriteStartElement("fwVers"); writer.WriteString(FwVersStr); writer.WriteEndElement();
             writer.WriteStartElement("sheduleName"); writer.WriteString(SheduleName); writer.WriteEndElement();
             foreach (MclTreeNode node in Nodes)
@@ -479,8 +479,8 @@ namespace bridelio.Views.TreeNodes
                         else AutoModeTo = uVal == 0 ? (byte)1 : uVal;
                         break;
                     case "fwUpdeteTo":
-                        if (!byte.TryParse(child.InnerText, out uVal)) FwUpdeteTo = 0xFF;
-                        else FwUpdeteTo = uVal == 0 ? (byte)1 : uVal;
+                        if (!byte.TryParse(child.InnerText, out uVal)) FwUpdateTo = 0xFF;
+                        else FwUpdateTo = uVal == 0 ? (byte)1 : uVal;
                         break;
                     case "fwVers":
                         FwVersStr = child.InnerText;

@@ -311,13 +311,13 @@ namespace bridelio.Views.TreeNodes
             if (mDiagForm == null)
             {
                 mDiagForm = new DiagnosticForm(this);
-                mDiagForm.FormClosed += mDianostic_FormClosed;
+                mDiagForm.FormClosed += mDiagForm_FormClosed;
             }
             mDiagForm.UpdateInfo();
             mDiagForm.Show();
         }
 
-        private void mDianostic_FormClosed(object sender, FormClosedEventArgs e)
+        private void mDiagForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             mDiagForm = null;
         }
@@ -629,23 +629,23 @@ namespace bridelio.Views.TreeNodes
             // read.
             const int bufSize = 448;
             byte[] data = new byte[bufSize];
-            int readed = -1;
+            int bytesRead = -1;
             try
             {
-                readed = fwUpdateStream.Read(data, 0, data.Length);
+                bytesRead = fwUpdateStream.Read(data, 0, data.Length);
             }
             catch (Exception)
             {
                 
             }
-            // A failed read leaves readed at -1, which ends the update the same way as end of
+            // A failed read leaves bytesRead at -1, which ends the update the same way as end of
             // file.
-            if (readed != bufSize)
+            if (bytesRead != bufSize)
             {
-                if (readed <= 0)
+                if (bytesRead <= 0)
                     return false;
-                byte[] tmp = new byte[readed];
-                Array.Copy(data, tmp, readed);
+                byte[] tmp = new byte[bytesRead];
+                Array.Copy(data, tmp, bytesRead);
                 data = tmp;
             }
             fwLastBlockSize = data.Length;
