@@ -58,7 +58,7 @@ namespace bridelio.Views
             mCtlGroupTree.Nodes.Add(group);
             
             //загрузка конфигурации по умолчанию
-            LoadConfig2( model.ConfigFile );
+            LoadConfigFile( model.ConfigFile );
             
             // The timer is created without a due time, so it does not fire until RefreshNodes arms
             // it with Change. Ticks run on a thread-pool thread and hand the refresh to the UI thread.
@@ -131,12 +131,12 @@ namespace bridelio.Views
             if (dlg.ShowDialog() == DialogResult.OK)
             {
                 path = dlg.FileName;
-                LoadConfig2(path);
+                LoadConfigFile(path);
             }
         }        
 
         
-        public void LoadConfig2(string path)
+        public void LoadConfigFile(string path)
         {
             try
             {
@@ -239,20 +239,20 @@ namespace bridelio.Views
             //ADMIN_MODE_READ         0
             //ADMIN_MODE_OPERATOR     1       //возможно управление phase01, ...
             //ADMIN_MODE_ADMIN        2       //возможно управление режимами работы и настройкой устройств 
-            ushort admin = (ushort)AppModel.Instance.AdminMode;
+            AppModel.AdminModes admin = AppModel.Instance.AdminMode;
             // Remote mode can be switched only from operator level (1) up, and only when bit 0 of
             // the group's ModeMask is set. ManualMode is cast straight to CheckState, so 0, 1 and
             // 2 give Unchecked, Checked and Indeterminate.
-            mCtlMiGroupManualMode.Enabled = (admin >= 1) && ((group.ModeMask&1)!=0);
+            mCtlMiGroupManualMode.Enabled = (admin >= AppModel.AdminModes.Operator) && ((group.ModeMask&1)!=0);
             mCtlMiGroupManualMode.Checked = group.ManualMode != 0;
             mCtlMiGroupManualMode.CheckState = (CheckState)group.ManualMode;
             //группы на второй (системный) уровень
-            mCtlMiGroupAddGroup.Enabled = admin >= 2;
-            mCtlMiGroupAddMcl.Enabled = admin >= 2;
-            mCtlMiGroupDelete.Enabled = admin >= 2;
-            mCtlMiGroupShedule.Enabled = admin >= 1;
+            mCtlMiGroupAddGroup.Enabled = admin >= AppModel.AdminModes.Admin;
+            mCtlMiGroupAddMcl.Enabled = admin >= AppModel.AdminModes.Admin;
+            mCtlMiGroupDelete.Enabled = admin >= AppModel.AdminModes.Admin;
+            mCtlMiGroupShedule.Enabled = admin >= AppModel.AdminModes.Operator;
             mCtlMiGroupShedule.Text = "Расписание" + '(' + group.SheduleName + ')';
-            mCtlMiGroupSettings.Enabled = admin >= 2;
+            mCtlMiGroupSettings.Enabled = admin >= AppModel.AdminModes.Admin;
         }
 
 
@@ -393,12 +393,12 @@ namespace bridelio.Views
         {
             MclTreeNode node = mCtlGroupTree.SelectedNode as MclTreeNode;
 
-            ushort admin = (ushort)AppModel.Instance.AdminMode;
-            mCtlMiMclManualMode.Enabled = (admin >= 1) && ((node.Group.ModeMask&1)!=0);
+            AppModel.AdminModes admin = AppModel.Instance.AdminMode;
+            mCtlMiMclManualMode.Enabled = (admin >= AppModel.AdminModes.Operator) && ((node.Group.ModeMask&1)!=0);
             mCtlMiMclManualMode.Checked = node.ManualMode != 0;
             mCtlMiMclManualMode.CheckState = (CheckState)node.ManualMode;
-            mCtlMiMclDelete.Enabled = admin >= 2;
-            mCtlMiMclSettings.Enabled = admin >= 2;
+            mCtlMiMclDelete.Enabled = admin >= AppModel.AdminModes.Admin;
+            mCtlMiMclSettings.Enabled = admin >= AppModel.AdminModes.Admin;
         }
 
 
@@ -437,7 +437,7 @@ namespace bridelio.Views
 
 
 
-        private void mCtlItemTree_MouseUp(Object sender, MouseEventArgs e)
+        private void mCtlGroupTree_MouseUp(Object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -471,7 +471,7 @@ namespace bridelio.Views
                             // only to its child nodes that are themselves in manual mode.
                             if (!(node is GroupTreeNode))
                     	    {		
-                                node.SetPhaseState(iPhase, (byte)iState);
+                                node.SetPhaseState(iPhase, iState);
                             }
                             else
                             {
@@ -482,7 +482,7 @@ namespace bridelio.Views
                                     {
                                         if (mcl.ManualMode != 0)
                                         {
-                                            mcl.SetPhaseState(iPhase, (byte)iState);
+                                            mcl.SetPhaseState(iPhase, iState);
                                         }
                                     }
                                 }
@@ -506,7 +506,7 @@ namespace bridelio.Views
 
 
 
-        private void mCtlItemTree_MouseDown(Object sender, MouseEventArgs e)
+        private void mCtlGroupTree_MouseDown(Object sender, MouseEventArgs e)
         {
             // The node under the cursor is selected on mouse down, so the context menus and
             // MouseUp act on the clicked row rather than the previous selection.
@@ -551,8 +551,8 @@ namespace bridelio.Views
                 // shrunk by about 1/3.4 of its side on each edge.
                 RectangleF rc = new Rectangle(e.Bounds.X, e.Bounds.Y, e.Node.Bounds.X-e.Bounds.X, e.Bounds.Height);
                 float size = rc.Width < rc.Height ? rc.Width : rc.Height;
-                rc.X = getOff(e.Bounds.X, rc.Width,  size, 2); 
-                rc.Y = getOff(e.Bounds.Y, rc.Height, size, 2); 
+                rc.X = GetOffset(e.Bounds.X, rc.Width,  size, 2); 
+                rc.Y = GetOffset(e.Bounds.Y, rc.Height, size, 2); 
                 rc.Height = rc.Width = size;
                 rc.Inflate(-(int)(rc.Width/3.4f), -(int)(rc.Height/3.4f));
                 if (e.Node.Nodes.Count > 0)
@@ -706,11 +706,11 @@ namespace bridelio.Views
         /// <summary>
         /// Only align 2 (centre) is supported; any other value returns 0, not the given offset.
         /// </summary>
-        private static float getOff(float offset, float lField, float lObject, int align)
+        private static float GetOffset(float offset, float lField, float lObject, int align)
         {
             if (align == 2)
                 return offset + (lField-lObject)/2;
-            return (float)0;
+            return 0;
         }
 
 
@@ -999,8 +999,8 @@ namespace bridelio.Views
             this.mCtlGroupTree.TabIndex = 5;
             this.mCtlGroupTree.DrawNode += new DrawTreeNodeEventHandler(this.mCtlGroupTree_DrawNode);
             this.mCtlGroupTree.KeyDown += new KeyEventHandler(this.mCtlGroupTree_KeyDown);
-            this.mCtlGroupTree.MouseDown += new MouseEventHandler(this.mCtlItemTree_MouseDown);
-            this.mCtlGroupTree.MouseUp += new MouseEventHandler(this.mCtlItemTree_MouseUp);
+            this.mCtlGroupTree.MouseDown += new MouseEventHandler(this.mCtlGroupTree_MouseDown);
+            this.mCtlGroupTree.MouseUp += new MouseEventHandler(this.mCtlGroupTree_MouseUp);
             // 
             // mCtlControlModeImages
             // 

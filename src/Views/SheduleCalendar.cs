@@ -289,7 +289,7 @@ namespace bridelio.Views
       return dt;
     }
 
-    private static float getOff (float offset, float lField, float lObject, int align)
+    private static float GetOffset (float offset, float lField, float lObject, int align)
     {
       if (align == 2) return offset + (lField - lObject) / 2f;
       return 0f;
