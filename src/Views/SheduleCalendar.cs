@@ -136,7 +136,7 @@ namespace bridelio.Views
       foreach (ShdExclusion exc in mExclusions)
       {
         this.mStat[(int)exc.DayType]--;
-        this.mStat[IsHoliday (new DateTime (mStart.Year, 1, 1).AddDays (exc.Offset - 1)) ? 1 : 0]++;
+        this.mStat[IsHoliday (new DateTime (mStart.Year, 1, 1).AddDays (exc.Offset - 1)) ? (int)ShdExclusion.DayTypes.H : (int)ShdExclusion.DayTypes.W]++;
       }
       mExclusions.Clear ();
       this.Invalidate ();
@@ -170,13 +170,12 @@ namespace bridelio.Views
       // An exclusion is stored only when it differs from the day's natural type, or when its type
       // is above H. Setting a day back to its weekday type just removes the old exclusion.
       if ((int)exc.DayType > (int)ShdExclusion.DayTypes.H || 
-        ((int)exc.DayType == (int)ShdExclusion.DayTypes.W && itHoliday == true ) ||
-        ((int)exc.DayType == (int)ShdExclusion.DayTypes.H && itHoliday == false )
+        ((int)exc.DayType == (int)ShdExclusion.DayTypes.W && itHoliday ) ||
+        ((int)exc.DayType == (int)ShdExclusion.DayTypes.H && !itHoliday )
         )
       {
-        // Takes the count from the natural type. The literals 1 and 0 are used here, so this line
-        // relies on H being 1 and W being 0.
-        this.mStat [itHoliday ? 1 : 0]--;
+        // Takes the count from the natural type.
+        this.mStat [itHoliday ? (int)ShdExclusion.DayTypes.H : (int)ShdExclusion.DayTypes.W]--;
         this.mExclusions.Add (exc);
         this.mStat[(int)exc.DayType]++;
         selectionChanged = true;
@@ -199,7 +198,6 @@ namespace bridelio.Views
 
     protected override void OnMouseDown (MouseEventArgs e)
     {
-      Point pt = new Point (e.X, e.Y);
       DateTime dt = XYtoDate (e.X, e.Y);
       base.OnMouseDown (e);
     }
@@ -261,9 +259,9 @@ namespace bridelio.Views
       int ddY = this.Height / 8;
       // Columns run through weeks and rows through weekdays, so idx / 7 picks the column and idx %
       // 7 the row. That layout matches the weekday names drawn down the first column.
-      int y0 = (1 + idx / 7) * ddX;
-      int x0 = (1 + idx % 7) * ddY;
-      return new Rectangle (y0, x0, ddX, ddY);
+      int x0 = (1 + idx / 7) * ddX;
+      int y0 = (1 + idx % 7) * ddY;
+      return new Rectangle (x0, y0, ddX, ddY);
 	  }
 
     /// <summary>
