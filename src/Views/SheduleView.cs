@@ -252,7 +252,7 @@ namespace bridelio.Views
 			this.mShedule.OutAllow = 0x07;
 			this.mShedule.MngAllow = 0x01;
 			// Year holds the number of years since 2000, and every display adds 2000 back.
-			this.mShedule.Year = unchecked((byte)(DateTime.Now.Year - 2000));
+			this.mShedule.Year = (byte)(DateTime.Now.Year - 2000);
 			
 			// The auto-mode panel is filled before the calendar. Both read only mShedule.
 			this.UpdateAutoModePanel();
@@ -493,11 +493,11 @@ namespace bridelio.Views
 		{
 			this.mCtlYear.Text = "" + (this.mShedule.Year + 2000);		
 
-			var Year = this.mCalendarYear.Controls;
+			var calendars = this.mCalendarYear.Controls;
 
-			for (int i = 0; i < Year.Count; i++)
+			for (int i = 0; i < calendars.Count; i++)
 			{
-				SheduleCalendar calendar = unchecked((SheduleCalendar)Year[i]);
+				SheduleCalendar calendar = (SheduleCalendar)calendars[i];
 				// Calendars receive their month from their position in mCalendarYear.Controls, so
 				// that collection must hold exactly twelve calendars in January-to-December order.
 				// UpdateCalendar and UpdateYearStat also index it by month.
@@ -509,7 +509,7 @@ namespace bridelio.Views
 
 			// daysInYear separates exclusions that fall in the shown year from those that spill
 			// into the following January panel.
-			int daysInYear = 365 + (DateTime.IsLeapYear(this.mShedule.Year + 2000) ? +1 : +0);
+			int daysInYear = 365 + (DateTime.IsLeapYear(this.mShedule.Year + 2000) ? 1 : 0);
 
 			if ((this.mShedule.Exclusion != null))
 			{
@@ -525,7 +525,7 @@ namespace bridelio.Views
 						// The month is found by adding the offset less one to 1 January of the shown
 						// year, and its index picks the matching month calendar.
 						int month = new DateTime(this.mShedule.Year + 2000, 1, 1).AddDays(shdExclusion.Offset - 1).Month - 1;
-						SheduleCalendar calendar = unchecked((SheduleCalendar)Year[month]);
+						SheduleCalendar calendar = (SheduleCalendar)calendars[month];
 						calendar.SetExclusion(shdExclusion);			
 					}
 					else
@@ -533,7 +533,7 @@ namespace bridelio.Views
 						ShdExclusion shd = shdExclusion;
 						// This rebases the offset onto the January panel. With daysInYear 365, an
 						// offset of 370 becomes 5.
-						shd.Offset = unchecked((ushort)(shd.Offset - daysInYear));
+						shd.Offset = (ushort)(shd.Offset - daysInYear);
 
 						this.mCalendarJanuary.SetExclusion(shd);
 					}
@@ -554,11 +554,11 @@ namespace bridelio.Views
 
 			Label[] labels = new []{this.mCtlWDayMarkYear, this.mCtlHDayMarkYear, this.mCtlFDayMarkYear, this.mCtlSDayMarkYear};
 
-			System.Windows.Forms.Control.ControlCollection Year = this.mCalendarYear.Controls;
+			System.Windows.Forms.Control.ControlCollection calendars = this.mCalendarYear.Controls;
 
-			for (int i = 0; i < Year.Count; i++)
+			for (int i = 0; i < calendars.Count; i++)
 			{
-				SheduleCalendar calendar = unchecked((SheduleCalendar)Year[i]);
+				SheduleCalendar calendar = (SheduleCalendar)calendars[i];
 				int[] calendarStat = calendar.Stat;
 				
 				for (int j = 0; j < 4; j++)
@@ -620,20 +620,20 @@ namespace bridelio.Views
 			{
 				// The previously selected mark goes back to black, and the new one turns blue.
 				labels[(byte)this.mSelectedDayType].ForeColor = System.Drawing.Color.Black;
-				this.mSelectedDayType = (DayTypes)unchecked((byte)index);
+				this.mSelectedDayType = (DayTypes)index;
 				labels[(byte)this.mSelectedDayType].ForeColor = System.Drawing.Color.Blue;
 			}
 		}
 		
 		private void sheduleCalendar_MouseUp(object sender, MouseEventArgs e)
 		{
-			SheduleCalendar calendar = unchecked((SheduleCalendar)sender);
+			SheduleCalendar calendar = (SheduleCalendar)sender;
 			
 			ShdExclusion sheduleExclusion = new ShdExclusion();
 			// A click stores the currently selected day type for the clicked day. The offset is
 			// the 1-based DayOfYear of the selected date within that calendar.
 			sheduleExclusion.DayType = (byte)this.mSelectedDayType;
-			sheduleExclusion.Offset = unchecked((ushort)(calendar.SelectedDay.DayOfYear));
+			sheduleExclusion.Offset = (ushort)calendar.SelectedDay.DayOfYear;
 
 			
 			
@@ -652,8 +652,6 @@ namespace bridelio.Views
 					this.UpdateYearStat();
 				}
 			}
-
-			return;
 		}
 
 		private void mCtlSunUpDown_KeyPress(object sender, KeyPressEventArgs e)
@@ -720,11 +718,11 @@ namespace bridelio.Views
 
 				int hours = int.Parse(parts[0].PadLeft(2, '0'));
 				
-				if (hours <= 0x17)
+				if (hours <= 23)
 				{
 					int minutes = int.Parse(parts[1].PadLeft(2, '0'));
 
-					if (minutes <= 0x3B)
+					if (minutes <= 59)
 					{
 						ret = ((hours * 60) + minutes);
 					}
@@ -736,7 +734,7 @@ namespace bridelio.Views
 				ret = 0;
 			}
 
-			return unchecked((ushort)ret);
+			return (ushort)ret;
 		}
 
 		private string IntToTime(int time)		
@@ -780,7 +778,7 @@ namespace bridelio.Views
 				bit++;
 			}
 
-			return unchecked((byte)binary);
+			return (byte)binary;
 		}
 
 		/// <summary>
@@ -795,7 +793,7 @@ namespace bridelio.Views
 				{
 					// Every non-null box is written, so boxes whose bit is clear are unchecked as
 					// well.
-					chs[bit].Checked = (value & (1 << (bit))) != 0 ? true : false;
+					chs[bit].Checked = (value & (1 << bit)) != 0;
 				}
 			}
 		}
