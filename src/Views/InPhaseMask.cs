@@ -244,10 +244,10 @@ namespace bridelio.Views
                     {
                         // The mask is read from the boxes on each pass, so the highlight follows
                         // unsaved edits.
-                        int InPm = GetMask((Mask)b);
+                        int inMask = GetMask((Mask)b);
 
                         if (mInStt != -1 &&
-                            (outEn >> (b-1) & (InPm ^ mInStt) >> l & 1) != 0)
+                            (outEn >> (b-1) & (inMask ^ mInStt) >> l & 1) != 0)
                         {
                             color = Color.Red;
                         }

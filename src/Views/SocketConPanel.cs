@@ -16,10 +16,10 @@ namespace bridelio.Views {
 
 		public ConEthCfg Cfg {
 			get {
-				ConEthCfg Res;
-				Res.Ip = Ip;
-				Res.Port = Port;
-				return Res;
+				ConEthCfg res;
+				res.Ip = Ip;
+				res.Port = Port;
+				return res;
 			}
 			set {
 				Ip = value.Ip;
@@ -50,9 +50,9 @@ namespace bridelio.Views {
 		}
 
 		private void mCtlPort_Leave(object sender, EventArgs e) {
-			UInt16 Res = 0;
-			UInt16.TryParse(mCtlPort.Text, out Res);
-			mCtlPort.Text = Res.ToString();
+			UInt16 res = 0;
+			UInt16.TryParse(mCtlPort.Text, out res);
+			mCtlPort.Text = res.ToString();
 		}
 
 		#endregion

@@ -19,12 +19,12 @@ namespace bridelio.Views {
 
 		public Int32 State {
 			get {
-				Int32 Res = 0;
+				Int32 res = 0;
 				for (int i = 0; i < mChkSet.Length; i++)
 					if (mChkSet[i].Checked)
-						Res |= 1 << i;
+						res |= 1 << i;
 				// Example: switches 1 and 3 checked give 0x05. The setter ignores bits above 7.
-				return (Byte)Res;
+				return (Byte)res;
 			}
 			set {
 				for (int i = 0; i < mChkSet.Length; i++)

@@ -504,7 +504,7 @@ namespace bridelio.Views.TreeNodes
 
         private bool ProcessReceivedFrames()
         {
-            bool NextWork = false;
+            bool nextWork = false;
             // Only the first parsed frame is handled. Any other frames from the same read are
             // thrown away here, before a follow-up is sent, so that its reply is not cleared.
             Frame frame = mFrameRes[0];
@@ -538,12 +538,12 @@ namespace bridelio.Views.TreeNodes
                     }
                     else
                     {
-                        NextWork = true;
+                        nextWork = true;
                     }
                 }
                 else
                 {
-                    NextWork = true;
+                    nextWork = true;
                 }
             }
             else if (frame.Fid == (byte)Fid.UpFwAck || frame.Fid == (byte)Fid.UpFwDataAck)
@@ -591,7 +591,7 @@ namespace bridelio.Views.TreeNodes
                         Send(XFrameParser.BuildFrame(mFrameReq));
                     }
                     else
-                        NextWork = true;
+                        nextWork = true;
                 }
                 else if (fwLostLength == 0)
                 {
@@ -601,11 +601,11 @@ namespace bridelio.Views.TreeNodes
                     if (mDoWorkTimer != null)
                         mDoWorkTimer.Dispose();
                     mDoWorkTimer = new System.Threading.Timer(mTimer_Tick, TimerWorkId.DoNetWork, 8000, 0);
-                    NextWork = true;
+                    nextWork = true;
                 }
             }
 
-            return NextWork;
+            return nextWork;
         }
 
         /// <summary>

@@ -40,13 +40,13 @@ namespace bridelio.Views.TreeNodes {
 		/// </summary>
 		public Byte[] Bytes {
 			get {
-				Byte[] Res = new Byte[2];
+				Byte[] res = new Byte[2];
 				// Example: OutState 0x5, Offset -30 gives { 0x54, 0x1E }.
-				Res[0] = (Byte)((mOutState << 4) | (Math.Abs(mOffset) >> 8));
+				res[0] = (Byte)((mOutState << 4) | (Math.Abs(mOffset) >> 8));
 				if (mOffset < 0)
-					Res[0] |= 0x04;
-				Res[1] = (Byte)(Math.Abs(mOffset) & 0xFF);
-				return Res;
+					res[0] |= 0x04;
+				res[1] = (Byte)(Math.Abs(mOffset) & 0xFF);
+				return res;
 			}
 			set {
 				// Decoding skips the 180 clamp; magnitudes up to 1023 are accepted.
@@ -278,8 +278,8 @@ namespace bridelio.Views.TreeNodes {
 			// A missing file throws from Length. Files over 170 bytes are rejected, which leaves
 			// room for 64 exclusions after the 42 fixed bytes. A file under 42 bytes fails inside
 			// the Bytes setter, not with FileLoadException.
-			FileInfo Fi = new FileInfo(fileName);
-			if (Fi.Length > 170)
+			FileInfo fileInfo = new FileInfo(fileName);
+			if (fileInfo.Length > 170)
 				throw new FileLoadException();
 			return new Shedule { Bytes = File.ReadAllBytes(fileName) };
 		}
@@ -289,82 +289,82 @@ namespace bridelio.Views.TreeNodes {
 		/// </summary>
 		public Byte[] Bytes {
 			get {
-				using (MemoryStream Ms = new MemoryStream(168)) {
-					BinaryWriter Bw = new BinaryWriter(Ms);
+				using (MemoryStream stream = new MemoryStream(168)) {
+					BinaryWriter bw = new BinaryWriter(stream);
 					// Layout: the allow byte, Year, then twenty two-byte blocks in W, H, F, S
 					// order, 42 bytes before the exclusions. The setter must read in exactly this
 					// order.
-					Bw.Write((Byte)((mOutAllow << 4) | mMngAllow));
-					Bw.Write(Year);
-					Bw.Write(SunUpW.Bytes);
-					Bw.Write(SunUpH.Bytes);
-					Bw.Write(SunUpF.Bytes);
-					Bw.Write(SunUpS.Bytes);
-					Bw.Write(SunDownW.Bytes);
-					Bw.Write(SunDownH.Bytes);
-					Bw.Write(SunDownF.Bytes);
-					Bw.Write(SunDownS.Bytes);
-					Bw.Write(NightBegW.Bytes);
-					Bw.Write(NightBegH.Bytes);
-					Bw.Write(NightBegF.Bytes);
-					Bw.Write(NightBegS.Bytes);
-					Bw.Write(NightEndW.Bytes);
-					Bw.Write(NightEndH.Bytes);
-					Bw.Write(NightEndF.Bytes);
-					Bw.Write(NightEndS.Bytes);
-					Bw.Write(SensorW.Bytes);
-					Bw.Write(SensorH.Bytes);
-					Bw.Write(SensorF.Bytes);
-					Bw.Write(SensorS.Bytes);
+					bw.Write((Byte)((mOutAllow << 4) | mMngAllow));
+					bw.Write(Year);
+					bw.Write(SunUpW.Bytes);
+					bw.Write(SunUpH.Bytes);
+					bw.Write(SunUpF.Bytes);
+					bw.Write(SunUpS.Bytes);
+					bw.Write(SunDownW.Bytes);
+					bw.Write(SunDownH.Bytes);
+					bw.Write(SunDownF.Bytes);
+					bw.Write(SunDownS.Bytes);
+					bw.Write(NightBegW.Bytes);
+					bw.Write(NightBegH.Bytes);
+					bw.Write(NightBegF.Bytes);
+					bw.Write(NightBegS.Bytes);
+					bw.Write(NightEndW.Bytes);
+					bw.Write(NightEndH.Bytes);
+					bw.Write(NightEndF.Bytes);
+					bw.Write(NightEndS.Bytes);
+					bw.Write(SensorW.Bytes);
+					bw.Write(SensorH.Bytes);
+					bw.Write(SensorF.Bytes);
+					bw.Write(SensorS.Bytes);
 					// A null Exclusion writes no tail. The setter always yields an array, which is
 					// empty when there is no tail.
 					if (Exclusion != null)
-						foreach (ShdExclusion E in Exclusion)
-							Bw.Write(E.Bytes);
-					return Ms.ToArray();
+						foreach (ShdExclusion exclusion in Exclusion)
+							bw.Write(exclusion.Bytes);
+					return stream.ToArray();
 				}
 			}
 			set {
-				using (MemoryStream Ms = new MemoryStream(value)) {
-					BinaryReader Br = new BinaryReader(Ms);
-					Byte Temp = Br.ReadByte();
-					mOutAllow = (Byte)(Temp >> 4);
-					mMngAllow = (Byte)(Temp & 0x0F);
-					Year = Br.ReadByte();
+				using (MemoryStream stream = new MemoryStream(value)) {
+					BinaryReader br = new BinaryReader(stream);
+					Byte allow = br.ReadByte();
+					mOutAllow = (Byte)(allow >> 4);
+					mMngAllow = (Byte)(allow & 0x0F);
+					Year = br.ReadByte();
 					// SunUpW and the others are fields, so assigning their Bytes changes them in
 					// place. As properties this would act on a copy and not compile.
-					SunUpW.Bytes = Br.ReadBytes(2);
-					SunUpH.Bytes = Br.ReadBytes(2);
-					SunUpF.Bytes = Br.ReadBytes(2);
-					SunUpS.Bytes = Br.ReadBytes(2);
-					SunDownW.Bytes = Br.ReadBytes(2);
-					SunDownH.Bytes = Br.ReadBytes(2);
-					SunDownF.Bytes = Br.ReadBytes(2);
-					SunDownS.Bytes = Br.ReadBytes(2);
-					NightBegW.Bytes = Br.ReadBytes(2);
-					NightBegH.Bytes = Br.ReadBytes(2);
-					NightBegF.Bytes = Br.ReadBytes(2);
-					NightBegS.Bytes = Br.ReadBytes(2);
-					NightEndW.Bytes = Br.ReadBytes(2);
-					NightEndH.Bytes = Br.ReadBytes(2);
-					NightEndF.Bytes = Br.ReadBytes(2);
-					NightEndS.Bytes = Br.ReadBytes(2);
-					SensorW.Bytes = Br.ReadBytes(2);
-					SensorH.Bytes = Br.ReadBytes(2);
-					SensorF.Bytes = Br.ReadBytes(2);
-					SensorS.Bytes = Br.ReadBytes(2);
-					List<ShdExclusion> L = new List<ShdExclusion>();
+					SunUpW.Bytes = br.ReadBytes(2);
+					SunUpH.Bytes = br.ReadBytes(2);
+					SunUpF.Bytes = br.ReadBytes(2);
+					SunUpS.Bytes = br.ReadBytes(2);
+					SunDownW.Bytes = br.ReadBytes(2);
+					SunDownH.Bytes = br.ReadBytes(2);
+					SunDownF.Bytes = br.ReadBytes(2);
+					SunDownS.Bytes = br.ReadBytes(2);
+					NightBegW.Bytes = br.ReadBytes(2);
+					NightBegH.Bytes = br.ReadBytes(2);
+					NightBegF.Bytes = br.ReadBytes(2);
+					NightBegS.Bytes = br.ReadBytes(2);
+					NightEndW.Bytes = br.ReadBytes(2);
+					NightEndH.Bytes = br.ReadBytes(2);
+					NightEndF.Bytes = br.ReadBytes(2);
+					NightEndS.Bytes = br.ReadBytes(2);
+					SensorW.Bytes = br.ReadBytes(2);
+					SensorH.Bytes = br.ReadBytes(2);
+					SensorF.Bytes = br.ReadBytes(2);
+					SensorS.Bytes = br.ReadBytes(2);
+					List<ShdExclusion> exclusions = new List<ShdExclusion>();
 					// The loop ends only by exception: past the end, ReadBytes returns an empty
 					// array and the item setter indexes it. A trailing odd byte is dropped the
 					// same way. Every exception is swallowed here.
 					try {
 						while (true) {
-							ShdExclusion Item = new ShdExclusion();
-							Item.Bytes = Br.ReadBytes(2);
-							L.Add(Item);
+							ShdExclusion item = new ShdExclusion();
+							item.Bytes = br.ReadBytes(2);
+							exclusions.Add(item);
 						}
 					} catch (Exception) { ; }
-					Exclusion = L.ToArray();
+					Exclusion = exclusions.ToArray();
 				}
 			}
 		}
