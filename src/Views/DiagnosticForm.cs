@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using bridelio.Views.TreeNodes;
-using Methods = System.Windows.Forms.MethodInvoker;
 using DState = bridelio.Views.TreeNodes.MclTreeNode.DiagnosticState;
 
 #endregion
@@ -95,7 +94,7 @@ namespace bridelio.Views
       {
         // этот объект рожден в основном потоке, а вызывается из потока получения данных от концентратора.
         // вызов происходит асинхронно, без ожидания.
-        BeginInvoke((Methods)(() => UpdateInfo()));
+        BeginInvoke((MethodInvoker)(() => UpdateInfo()));
         return;
       }
 

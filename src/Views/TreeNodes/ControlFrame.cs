@@ -37,7 +37,7 @@ namespace bridelio.Views.TreeNodes
             { 
                 // Values that don't match the whole pattern are silently ignored, and the old value
                 // is kept.
-                if ((value is object) && System.Text.RegularExpressions.Regex.IsMatch(value, @"^MC/\d{4}/\d{3}/\d{3}$"))
+                if ((value is object) && Regex.IsMatch(value, @"^MC/\d{4}/\d{3}/\d{3}$"))
                     mEmbodiment = value; 
             }
         }
@@ -116,7 +116,7 @@ namespace bridelio.Views.TreeNodes
         public byte OutAllow
         {
             get { return mOutAllow; }
-            set { this.mOutAllow = (byte)(value & (byte)15); }
+            set { this.mOutAllow = (byte)(value & 15); }
         }
 
         private byte mOutState;
@@ -129,14 +129,14 @@ namespace bridelio.Views.TreeNodes
         public byte MngAllow
         {
             get { return mMngAllow; }
-            set { this.mMngAllow = (byte)(value & (byte)15); }
+            set { this.mMngAllow = (byte)(value & 15); }
         }
 
         private byte mMngState;
         public byte MngState
         {
             get { return mMngState; }
-            set { this.mMngState = (byte)(value & (byte)15); }
+            set { this.mMngState = (byte)(value & 15); }
         }
 
         private byte mInState;
@@ -177,7 +177,7 @@ namespace bridelio.Views.TreeNodes
         public byte SensorAllow
         {
             get { return mSensorAllow; }
-            set { this.mSensorAllow = (byte)(value & (byte)15); }
+            set { this.mSensorAllow = (byte)(value & 15); }
         }
 
         private byte mSensorState;
@@ -514,7 +514,7 @@ namespace bridelio.Views.TreeNodes
                     // marker byte is not 0x47.
                     char[] emb = "  /0000/000/000".ToCharArray();
                     val = br.ReadByte();
-                    if (val == (byte)0x47)
+                    if (val == 0x47)
                     {
                         emb[0] = 'M';
                         emb[1] = 'C';
@@ -611,7 +611,7 @@ namespace bridelio.Views.TreeNodes
         public byte OutState
         {
             // Only the low 4 bits, one per output, are sent.
-            set { this.mOutState = (byte)(value & (byte)15); }
+            set { this.mOutState = (byte)(value & 15); }
         }
 
         /// <summary>

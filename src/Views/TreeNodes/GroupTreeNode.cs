@@ -400,8 +400,7 @@ namespace bridelio.Views.TreeNodes
             writer.WriteStartElement("connector");
             writer.WriteAttributeString("type", "1");
             writer.WriteAttributeString("target", "device");
-            ConComCfg con = ConDevice;
-            con.WriteXml(writer);
+            ConDevice.WriteXml(writer);
             writer.WriteEndElement();
             //соединение с резервом
             writer.WriteStartElement("connector");

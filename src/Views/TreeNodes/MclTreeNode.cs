@@ -447,7 +447,7 @@ namespace bridelio.Views.TreeNodes
                         // ConSoft.Ip is turned into an address using BitConverter, which follows
                         // the machine's byte order.
                         IPAddress ip = new IPAddress(BitConverter.GetBytes(ConSoft.Ip));
-                        IPEndPoint ep = new IPEndPoint(ip, (int)ConSoft.Port);
+                        IPEndPoint ep = new IPEndPoint(ip, ConSoft.Port);
                         mSocket = new Socket(System.Net.Sockets.AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                         // The state is set before BeginConnect, because ConnectCallback can run
                         // before BeginConnect returns.
