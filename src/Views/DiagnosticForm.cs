@@ -163,17 +163,17 @@ namespace bridelio.Views
       mCtlSwitchState.State = ~diagState.CFrame.SwState;
 
       // The date part is shown in local time of the controller: Time plus TZoneMin minutes, while
-      // mCtlTimeVal1 shows Time itself.
+      // mCtlUtcTimeVal shows Time itself.
       DateTime diagTime = diagState.CFrame.Time.AddMinutes(diagState.CFrame.TZoneMin);
       mCtlTimeVal.Text = diagTime.ToString("dd-MM-yyyy HH:mm = ");
-      mCtlTimeVal1.Text = diagState.CFrame.Time.ToString("HH:mm");
+      mCtlUtcTimeVal.Text = diagState.CFrame.Time.ToString("HH:mm");
       // The offset is written as sign, hours, minutes, e.g. TZoneMin -330 gives "-0530"; Math.Abs
       // on each part keeps the digits unsigned.
-      mCtlTimeVal2.Text = string.Format("{0}{1:00}{2:00}", diagState.CFrame.TZoneMin >= 0 ? '+' : '-',
+      mCtlTZoneVal.Text = string.Format("{0}{1:00}{2:00}", diagState.CFrame.TZoneMin >= 0 ? '+' : '-',
         Math.Abs(diagState.CFrame.TZoneMin / 60), Math.Abs(diagState.CFrame.TZoneMin % 60));
-      mCtlTimeVal1.BackColor =
+      mCtlUtcTimeVal.BackColor =
         Math.Abs((diagState.CFrame.Time - DateTime.UtcNow.Add(AppModel.Offset)).TotalMinutes) > 3 ? Color.Red : BackColor;
-      mCtlTimeVal2.BackColor = group.TZone != diagState.CFrame.TZone ? Color.Red : BackColor;
+      mCtlTZoneVal.BackColor = group.TZone != diagState.CFrame.TZone ? Color.Red : BackColor;
 
       mCtlAutoModeTo.Text = diagState.CFrame.RemCtlTo.ToString();
       mCtlAutoModeTo.BackColor = group.AutoModeTo != diagState.CFrame.RemCtlTo ? Color.Red : BackColor;
@@ -243,8 +243,8 @@ namespace bridelio.Views
     private Label mCtlDevConVal;
     private SwitchStateControl mCtlSwitchState;
     private Label mCtlLongitude;
-    private Label mCtlTimeVal2;
-    private Label mCtlTimeVal1;
+    private Label mCtlTZoneVal;
+    private Label mCtlUtcTimeVal;
     private Label mCtlFwUpdateTo;
     private Label mCtlAutoModeTo;
     private Label mCtlSoftVersionVal;
@@ -286,8 +286,8 @@ namespace bridelio.Views
 			this.mCtlEthConVal = new System.Windows.Forms.Label();
 			this.mCtlLatitude = new System.Windows.Forms.Label();
 			this.mCtlLongitude = new System.Windows.Forms.Label();
-			this.mCtlTimeVal1 = new System.Windows.Forms.Label();
-			this.mCtlTimeVal2 = new System.Windows.Forms.Label();
+			this.mCtlUtcTimeVal = new System.Windows.Forms.Label();
+			this.mCtlTZoneVal = new System.Windows.Forms.Label();
 			this.mCtlFwUpdateTo = new System.Windows.Forms.Label();
 			this.mCtlAutoModeTo = new System.Windows.Forms.Label();
 			this.mCtlSoftVersionVal = new System.Windows.Forms.Label();
@@ -442,8 +442,8 @@ namespace bridelio.Views
 			this.mCtlPanel.Controls.Add(this.mCtlComCon);
 			this.mCtlPanel.Controls.Add(this.mCtlFwUpdateTo);
 			this.mCtlPanel.Controls.Add(this.mCtlAutoModeTo);
-			this.mCtlPanel.Controls.Add(this.mCtlTimeVal2);
-			this.mCtlPanel.Controls.Add(this.mCtlTimeVal1);
+			this.mCtlPanel.Controls.Add(this.mCtlTZoneVal);
+			this.mCtlPanel.Controls.Add(this.mCtlUtcTimeVal);
 			this.mCtlPanel.Controls.Add(this.mCtlLongitude);
 			this.mCtlPanel.Controls.Add(this.mCtlSwitchState);
 			this.mCtlPanel.Controls.Add(this.mCtlResConVal);
@@ -528,25 +528,25 @@ namespace bridelio.Views
 			this.mCtlLongitude.Text = "E";
 			this.mCtlLongitude.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
-			// mCtlTimeVal1
+			// mCtlUtcTimeVal
 			// 
-			this.mCtlTimeVal1.AutoSize = true;
-			this.mCtlTimeVal1.Font = new System.Drawing.Font("Arial Narrow", 12F);
-			this.mCtlTimeVal1.Location = new System.Drawing.Point(320, 800);
-			this.mCtlTimeVal1.Name = "mCtlTimeVal1";
-			this.mCtlTimeVal1.Size = new System.Drawing.Size(53, 20);
-			this.mCtlTimeVal1.TabIndex = 0;
-			this.mCtlTimeVal1.Text = "HH:mm";
+			this.mCtlUtcTimeVal.AutoSize = true;
+			this.mCtlUtcTimeVal.Font = new System.Drawing.Font("Arial Narrow", 12F);
+			this.mCtlUtcTimeVal.Location = new System.Drawing.Point(320, 800);
+			this.mCtlUtcTimeVal.Name = "mCtlUtcTimeVal";
+			this.mCtlUtcTimeVal.Size = new System.Drawing.Size(53, 20);
+			this.mCtlUtcTimeVal.TabIndex = 0;
+			this.mCtlUtcTimeVal.Text = "HH:mm";
 			// 
-			// mCtlTimeVal2
+			// mCtlTZoneVal
 			// 
-			this.mCtlTimeVal2.AutoSize = true;
-			this.mCtlTimeVal2.Font = new System.Drawing.Font("Arial Narrow", 12F);
-			this.mCtlTimeVal2.Location = new System.Drawing.Point(379, 800);
-			this.mCtlTimeVal2.Name = "mCtlTimeVal2";
-			this.mCtlTimeVal2.Size = new System.Drawing.Size(53, 20);
-			this.mCtlTimeVal2.TabIndex = 0;
-			this.mCtlTimeVal2.Text = "HH:mm";
+			this.mCtlTZoneVal.AutoSize = true;
+			this.mCtlTZoneVal.Font = new System.Drawing.Font("Arial Narrow", 12F);
+			this.mCtlTZoneVal.Location = new System.Drawing.Point(379, 800);
+			this.mCtlTZoneVal.Name = "mCtlTZoneVal";
+			this.mCtlTZoneVal.Size = new System.Drawing.Size(53, 20);
+			this.mCtlTZoneVal.TabIndex = 0;
+			this.mCtlTZoneVal.Text = "HH:mm";
 			// 
 			// mCtlFwUpdateTo
 			// 
