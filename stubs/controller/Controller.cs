@@ -121,7 +121,7 @@ public class Controller
             case 0x40:
                 return Frame(0x41, 0);
             case 0x42:
-                // Sign, LostSize (24 bits, this block included), data
+                // Sign, RemainingSize (24 bits, this block included), data
                 if ((body[1] & 1) != 0)
                     Image.SetLength(0);
                 Image.Write(body, 5, body.Length - 5);

@@ -636,7 +636,7 @@ namespace bridelio.Views.TreeNodes
     public struct UpFwDataFrame
     {
         public byte Sign;
-        public int LostSize;
+        public int RemainingSize;
         public byte[] Data;
         
         public byte[] Bytes
@@ -650,7 +650,7 @@ namespace bridelio.Views.TreeNodes
                     bw.Write((byte)(this.Sign & 1));
                     // The remaining size is sent as 24 bits, big-endian; anything above 0xFFFFFF
                     // is dropped. The loop writes bytes 2, 1, 0 of the little-endian array.
-                    byte[] rgb = BitConverter.GetBytes(this.LostSize & 0xFFFFFF);
+                    byte[] rgb = BitConverter.GetBytes(this.RemainingSize & 0xFFFFFF);
                     for (int i = 0; i < 3; i++)
                     {
                         bw.Write(rgb[2 - i]);

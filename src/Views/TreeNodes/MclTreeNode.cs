@@ -72,7 +72,7 @@ namespace bridelio.Views.TreeNodes
         #region Обновление ПО
         FileStream fwUpdateStream;
         long fwLength = 0;
-        long fwLostLength = 0;
+        long fwRemainingLength = 0;
         long fwLastBlockSize = 0;       //последний блок данных, отправленных на обновление
         #endregion
 
@@ -232,8 +232,8 @@ namespace bridelio.Views.TreeNodes
                 if (ControlMode != 4)
                     return 0;
                 // This assumes fwLength is non-zero while ControlMode is 4. For example, fwLength
-                // 1000 with fwLostLength 250 gives 75.
-                return (int)(((fwLength - fwLostLength) * 100) / fwLength);
+                // 1000 with fwRemainingLength 250 gives 75.
+                return (int)(((fwLength - fwRemainingLength) * 100) / fwLength);
             }
         }
         #endregion
@@ -552,7 +552,7 @@ namespace bridelio.Views.TreeNodes
                 {
                     // A value of -1 means no firmware file was found. Neither branch below
                     // matches, so the exchange stays open until the 30 s timeout.
-                    fwLostLength = -1;
+                    fwRemainingLength = -1;
                     ACLView.DbgForm.PutText("upFwAck received", Color.Black);
                     var filePath = AppModel.GetFwFileName(Group.FwVers);
                     ACLView.DbgForm.PutText(string.Format("Fw filename ({0}): {1}", Group.FwVers, filePath ?? "none"), Color.Black);
@@ -560,7 +560,7 @@ namespace bridelio.Views.TreeNodes
                     {
                         // The first 12 bytes of the file are skipped and never sent. For example,
                         // a 10012-byte file gives 10000 bytes to send.
-                        fwLength = fwLostLength = new FileInfo(filePath).Length - 12;
+                        fwLength = fwRemainingLength = new FileInfo(filePath).Length - 12;
                         fwUpdateStream = File.OpenRead(filePath);
                         fwUpdateStream.Seek(12, SeekOrigin.Begin);
                     }
@@ -568,11 +568,11 @@ namespace bridelio.Views.TreeNodes
                 else
                 {
                     // Each 0x43 acknowledgement is taken to confirm the whole previous block.
-                    fwLostLength -= fwLastBlockSize;
-                    ACLView.DbgForm.PutText(string.Format("UpFwDataAck received. {0} bytes lost", fwLostLength), Color.Black);
+                    fwRemainingLength -= fwLastBlockSize;
+                    ACLView.DbgForm.PutText(string.Format("UpFwDataAck received. {0} bytes lost", fwRemainingLength), Color.Black);
                     InvalidateColumn(Column.Mode);
                 }
-                if (fwLostLength > 0)
+                if (fwRemainingLength > 0)
                 {//следующая посылка на обновление
                     ACLView.DbgForm.PutText("UpFw next", Color.Black);
                     UpFwDataFrame upFwData = new UpFwDataFrame();
@@ -593,7 +593,7 @@ namespace bridelio.Views.TreeNodes
                     else
                         nextWork = true;
                 }
-                else if (fwLostLength == 0)
+                else if (fwRemainingLength == 0)
                 {
                     ACLView.DbgForm.PutText("UpFw complete", Color.Black);
                     // After a finished update, a separate one-shot timer restarts polling after 8
@@ -649,8 +649,8 @@ namespace bridelio.Views.TreeNodes
                 data = tmp;
             }
             fwLastBlockSize = data.Length;
-            // LostSize is the count of bytes still to send, including this block.
-            upFwData.LostSize = (int)fwLostLength;//Передаём размер передаваемых данных
+            // RemainingSize is the count of bytes still to send, including this block.
+            upFwData.RemainingSize = (int)fwRemainingLength;//Передаём размер передаваемых данных
             upFwData.Data = data;
             return true;
         }
