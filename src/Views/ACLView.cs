@@ -657,14 +657,14 @@ namespace bridelio.Views
             if ( iLink != -1 )
             {
                 // Zero link errors are shown as "OK"; any other count is shown as a number.
-                string skLnk = (iLink == 0) ? "OK" : iLink.ToString();
+                string linkText = (iLink == 0) ? "OK" : iLink.ToString();
 
                 rect = new RectangleF(e.Bounds.Left+e.Bounds.Width*(0.2f+iCol++*0.1f), 
                                             e.Bounds.Top, 
                                             e.Bounds.Width*0.1f, 
                                             e.Node.Bounds.Height);
                 e.Graphics.FillRectangle(XTreeNode.BackStateBrushes[node.GetBackState(XTreeNode.Column.Link)], rect);
-                e.Graphics.DrawString (skLnk, font, SystemBrushes.WindowText, rect, format);
+                e.Graphics.DrawString (linkText, font, SystemBrushes.WindowText, rect, format);
             }
             else
                 ++iCol;
@@ -672,14 +672,14 @@ namespace bridelio.Views
             int iGuard = node.GuardState;
             if (iGuard != -1)
             {
-                string gd = node.GuardStateText;
+                string guardText = node.GuardStateText;
                     
                 rect = new RectangleF(e.Bounds.Left+e.Bounds.Width*(0.2f+iCol++*0.1f), 
                                             e.Bounds.Top, 
                                             e.Bounds.Width*0.1f, 
                                             e.Node.Bounds.Height);
                 e.Graphics.FillRectangle(XTreeNode.BackStateBrushes[node.GetBackState( XTreeNode.Column.Guard)], rect);                
-                e.Graphics.DrawString (gd, font, SystemBrushes.WindowText, rect, format);
+                e.Graphics.DrawString (guardText, font, SystemBrushes.WindowText, rect, format);
             }
             else
                 ++iCol;

@@ -474,8 +474,8 @@ namespace bridelio.Views.TreeNodes
                     // AppModel.Offset shifts UTC before the epoch subtraction, and the seconds are
                     // truncated to a uint.
                     TimeSpan ts = (DateTime.UtcNow + AppModel.Offset) - AppModel.Jan1St1970;
-                    uint nix_stamp = (uint)Math.Floor(ts.TotalSeconds);
-                    bw.Write(Reverse(nix_stamp));
+                    uint unixTime = (uint)Math.Floor(ts.TotalSeconds);
+                    bw.Write(Reverse(unixTime));
                     bw.Write(this.mTimeOff);
                     bw.Write(this.mTZone);
                     bw.Write((byte)0);

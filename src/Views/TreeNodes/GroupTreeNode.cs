@@ -284,26 +284,26 @@ namespace bridelio.Views.TreeNodes
         /// </summary>
         protected void UpdateControlMode()
         {
-            int uncMode = -1;
+            int commonMode = -1;
             foreach (MclTreeNode node in Nodes)
             {
                 int mode = node.ControlMode;
-                if (mode == -1 || mode == uncMode)
+                if (mode == -1 || mode == commonMode)
                     continue;
-                if (uncMode == -1)
-                    uncMode = mode;
+                if (commonMode == -1)
+                    commonMode = mode;
                 else
                 {
                     // -2 is only an internal marker for "children disagree". SetControlMode
                     // rejects it, so it is turned back into -1 below.
-                    uncMode = -2;
+                    commonMode = -2;
                     break;
                 }
             }
-            SetBackState(Column.Mode, uncMode == -2 ? 1 : 0);
-            if (uncMode == -2)
-                uncMode = -1;
-            SetControlMode(uncMode);
+            SetBackState(Column.Mode, commonMode == -2 ? 1 : 0);
+            if (commonMode == -2)
+                commonMode = -1;
+            SetControlMode(commonMode);
         }
 
         protected override void OnChildChangeLinkError(XTreeNode node) { UpdateLinkErrors(); }

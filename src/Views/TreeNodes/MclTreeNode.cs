@@ -328,7 +328,7 @@ namespace bridelio.Views.TreeNodes
         {
             GroupTreeNode grp = Parent as GroupTreeNode;
             //режим упраления
-            int managState = -1;
+            int controlMode = -1;
             // The lowest set bit of MngState gives the mode index. If no bit is set, the mode is
             // -1. Only index 0 is treated as manual.
             for (int i = 0; i < 4; i++)
@@ -336,12 +336,12 @@ namespace bridelio.Views.TreeNodes
                 //первый установленный бит
                 if (((frame.MngState >> i) & 1) != 0)
                 {
-                    managState = i;
+                    controlMode = i;
                     break;
                 }
             }
-            SetControlMode(managState);
-            mManualMode = managState == 0 ? 1 : 0;
+            SetControlMode(controlMode);
+            mManualMode = controlMode == 0 ? 1 : 0;
             //Ошибки контроля состояний датчиков
             for (int i = 0; i < 4; i++)
             {
