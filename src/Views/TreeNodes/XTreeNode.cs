@@ -42,9 +42,9 @@ namespace bridelio.Views.TreeNodes
 
         protected virtual void OnManualModeChanged() { }
         protected virtual void OnChildChangePhaseState(XTreeNode node, int phase) { }
-        //控制方式修改
+        //Изменение режима управления
         protected virtual void OnChildChangeControlMode(XTreeNode node) { }
-        //链接状态改变
+        //Изменение состояния связи
         protected virtual void OnChildChangeLinkError(XTreeNode node) { }
         protected virtual void OnChildChangeGuardState(XTreeNode node) { }
         protected virtual void OnChildChangeDiagnostic(XTreeNode node) { }
