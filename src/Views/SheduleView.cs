@@ -151,10 +151,10 @@ namespace bridelio.Views
 		private Label mCtlSensorOnB;
 		private Label mCtlSensorOnC;
 		private Label mCtlSensorOnF;
-		private Label label13;
-		private Label label14;
-		private Label label15;
-		private Label label16;
+		private Label mCtlSensorOffA;
+		private Label mCtlSensorOffB;
+		private Label mCtlSensorOffC;
+		private Label mCtlSensorOffF;
 		private Label mCtlSunUpOff;
 		private Label mCtlSunUpA;
 		private Label mCtlSunUpB;
